@@ -1,0 +1,104 @@
+using System;
+using System.Linq;
+using ElectronicArchive.Entity;
+
+namespace ElectronicArchive.Class
+{
+    /// <summary>
+    /// Node access over a context this instance owns. Returned queries run against that context, so
+    /// it must outlive them.
+    /// </summary>
+    public class RootMaster : tblRootMaster, IService<tblRootMaster>
+    {
+        /*************************************************/
+        ElectronicArchiveEntities db = new ElectronicArchiveEntities(BLL.cEntitiesConnectionString.ModelConnString().ConnectionString);
+        /// <summary>
+        /// Only Name and ParentId are copied, so AgeLine stays null until UpdateAgeLine sets it. Id
+        /// is read after SaveChanges, once any store-generated key is written back.
+        /// </summary>
+        public int AddId(tblRootMaster T)
+        {
+            tblRootMaster t = new tblRootMaster();
+            t.Name = T.Name;
+            t.ParentId = T.ParentId;
+            db.AddTotblRootMasters(t);
+            db.SaveChanges();
+            return t.Id;
+        }
+        /*************************************************/
+        public void UpdateAgeLine(int? Id, int? ParentId, string AgeLine)
+        {
+            tblRootMaster tr = db.tblRootMasters.Where(p => p.Id == Id).FirstOrDefault();
+            tr.AgeLine = AgeLine;
+            db.SaveChanges();
+        }
+
+        /*************************************************/
+        public void Delete(string AgeLine)
+        {
+            //حذف حجم پوشه از تمام گره های مرتبط با آن
+            var GetLastId = db.tblRootMasters.Where(p => p.AgeLine.Contains(AgeLine)).OrderByDescending(p => p.Id).FirstOrDefault().AgeLine;
+            // The row used is the highest Id whose AgeLine contains the argument as a substring.
+            // For "3/7/12", the root volume of dossier 3 is subtracted from child dossiers with
+            // DossierRoot 7 through 12. For "3/7", it is subtracted from DossierRoot 7 only. A
+            // single Id changes nothing.
+            string[] gl = GetLastId.Split('/');
+            // An empty segment, as from a leading or trailing '/', makes int.Parse throw
+            // FormatException.
+            int[] c = gl.Select(p => int.Parse(p)).ToArray();
+            if(c.Length>2) //شماره پوشه های دارای بیشتر از دو گره
+                db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot="+c[0]+" And ParentDossierID IS NULL) Where DossierRoot BETWEEN "+c[1]+" AND "+c[c.Length-1]+" AND ParentDossierID IS NOT NULL");
+            else if(c.Length==2) //شماره پوشه های دارای گره اصلی و فرعی
+                db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot=" + c[0] + " And ParentDossierID IS NULL) Where DossierRoot =" + c[1]);
+            db.SaveChanges();
+        }
+
+        /*************************************************/
+        public string NameAgeLine(int Id)
+        {
+            string AgeLine = db.tblRootMasters.Where(p => p.Id == Id).FirstOrDefault().AgeLine;
+            // The result prefixes each matched name with '/', e.g. "/A/B". It is an empty string
+            // when no Id matches.
+            string[] strArray = AgeLine.Split('/');
+            var query = from iVar in db.tblRootMasters
+                        from ii in strArray
+                        where iVar.Id == Convert.ToInt32(ii)
+                        select iVar;
+            string Name = "";
+            foreach (var item in query)
+                Name += "/" + item.Name;
+            return Name;
+        }
+
+        /*************************************************/
+        /// <summary>
+        /// نمایش گره های ریشه
+        /// </summary>
+        /// <returns></returns>
+        public IQueryable<tblRootMaster> BindTreeRoot(int IdPerson)
+        {
+            // Rows with a null ParentId are never returned, because roots are stored with 0.
+            var TreeRoot = db.tblRootMasters.Where(trm => trm.ParentId == 0);
+            return TreeRoot;
+        }
+
+        /*************************************************/
+        /// <summary>
+        /// نمایش گره فرزند گره پدر انتخاب شده
+        /// </summary>
+        /// <param name="ParentId">شماره سطر گره پدر</param>
+        /// <returns></returns>
+        public IQueryable<tblRootMaster> BindMyChild(int ParentId, int IdPerson)
+        {
+            var ChieldRoot = db.tblRootMasters.Where(trm => trm.ParentId == ParentId);
+            return ChieldRoot;
+        }
+
+        /*************************************************/
+        public int SelectIdParent(int Id)
+        {
+            return db.tblRootMasters.Where(p => p.ParentId == ParentId).FirstOrDefault().Id;
+        }
+        /*************************************************/
+    }
+}
