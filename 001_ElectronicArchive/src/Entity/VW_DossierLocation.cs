@@ -4,9 +4,9 @@ namespace ElectronicArchive.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="VW_DossierLocation")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="VW_DossierLocation")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class VW_DossierLocation : global::System.Data.Objects.DataClasses.EntityObject
+    public class VW_DossierLocation : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -30,7 +30,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CaptionTable
         {
@@ -47,7 +47,7 @@ namespace ElectronicArchive.Entity
                     ReportPropertyChanging("CaptionTable");
                     // SetValidValue with false makes a null CaptionTable throw. The same applies
                     // to TableName.
-                    _CaptionTable = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _CaptionTable = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("CaptionTable");
                 }
             }
@@ -58,7 +58,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String CaptionColumn
         {
@@ -72,7 +72,7 @@ namespace ElectronicArchive.Entity
                 // CaptionColumn and ColumnName are outside the key. Rows that share CaptionTable,
                 // TableName and Ident but differ only here are materialized by the context as one
                 // entity, repeating the first row read.
-                _CaptionColumn = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CaptionColumn = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CaptionColumn");
             }
 
@@ -82,7 +82,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ColumnName
         {
@@ -94,7 +94,7 @@ namespace ElectronicArchive.Entity
             {
                 ReportPropertyChanging("ColumnName");
                 // ColumnName accepts null, so a row may carry a table caption with no column.
-                _ColumnName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ColumnName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ColumnName");
             }
 
@@ -104,7 +104,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String TableName
         {
@@ -117,7 +117,7 @@ namespace ElectronicArchive.Entity
                 if (_TableName != value)
                 {
                     ReportPropertyChanging("TableName");
-                    _TableName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _TableName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("TableName");
                 }
             }
@@ -128,7 +128,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ident
         {
@@ -143,7 +143,7 @@ namespace ElectronicArchive.Entity
                     ReportPropertyChanging("Ident");
                     // Ident completes the composite key. Same-value assignment is skipped, and a
                     // different value on a tracked entity makes the context throw.
-                    _Ident = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Ident = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Ident");
                 }
             }

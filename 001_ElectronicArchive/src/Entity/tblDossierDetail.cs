@@ -5,9 +5,9 @@ namespace ElectronicArchive.Entity
     /// کلاس ساخته شده از متادیتا وجودیت‌های بانک اطلاعاتی جهت سرویس‌های WCF 
     /// </summary>
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference = true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "ElectronicArchiveModel", Name = "tblDossierDetail")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName = "ElectronicArchiveModel", Name = "tblDossierDetail")]
     [global::System.Serializable()]
-    public class tblDossierDetail : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblDossierDetail : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         /// <summary>
         /// مورد جدید ایجاد کنید tblDossierDetail 
@@ -30,7 +30,7 @@ namespace ElectronicArchive.Entity
         /// graph once, referring back to it the second time.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String NumDossier
         {
             get
@@ -47,7 +47,7 @@ namespace ElectronicArchive.Entity
                 // Passing true declares the column nullable, so null is stored as is; with false,
                 // SetValidValue throws on null. Unlike Ident, there is no equality check here, so
                 // assigning the current value again still raises both notifications.
-                _NumDossier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NumDossier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 // This string must equal the mapped property name, because the tracker finds the
                 // member by this text. Renaming the property means changing all three occurrences
                 // in its setter.
@@ -56,7 +56,7 @@ namespace ElectronicArchive.Entity
         }
         private global::System.String _NumDossier;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String UnitOperation
         {
             get
@@ -66,13 +66,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("UnitOperation");
-                _UnitOperation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _UnitOperation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("UnitOperation");
             }
         }
         private global::System.String _UnitOperation;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String ContractDate
         {
             get
@@ -82,13 +82,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("ContractDate");
-                _ContractDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ContractDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ContractDate");
             }
         }
         private global::System.String _ContractDate;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String SurveyDate
         {
             get
@@ -98,13 +98,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("SurveyDate");
-                _SurveyDate = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SurveyDate = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SurveyDate");
             }
         }
         private global::System.String _SurveyDate;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String Subscriptions
         {
             get
@@ -114,13 +114,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Subscriptions");
-                _Subscriptions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Subscriptions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Subscriptions");
             }
         }
         private global::System.String _Subscriptions;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String FirstName
         {
             get
@@ -130,13 +130,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("FirstName");
-                _FirstName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FirstName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FirstName");
             }
         }
         private global::System.String _FirstName;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String LastName
         {
             get
@@ -146,13 +146,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("LastName");
-                _LastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LastName");
             }
         }
         private global::System.String _LastName;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String FatherName
         {
             get
@@ -162,13 +162,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("FatherName");
-                _FatherName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FatherName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FatherName");
             }
         }
         private global::System.String _FatherName;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String IDNumber
         {
             get
@@ -178,13 +178,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("IDNumber");
-                _IDNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _IDNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("IDNumber");
             }
         }
         private global::System.String _IDNumber;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String NationalCode
         {
             get
@@ -194,13 +194,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("NationalCode");
-                _NationalCode = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NationalCode = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NationalCode");
             }
         }
         private global::System.String _NationalCode;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String Address
         {
             get
@@ -210,13 +210,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
             }
         }        
         private global::System.String _Address;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String PhoneNumber
         {
             get
@@ -226,13 +226,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("PhoneNumber");
-                _PhoneNumber = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PhoneNumber = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PhoneNumber");
             }
         }
         private global::System.String _PhoneNumber;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String AccountType
         {
             get
@@ -242,13 +242,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("AccountType");
-                _AccountType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _AccountType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("AccountType");
             }
         }
         private global::System.String _AccountType;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String ResidentialLandArea
         {
             get
@@ -258,13 +258,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("ResidentialLandArea");
-                _ResidentialLandArea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ResidentialLandArea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ResidentialLandArea");
             }
         }
         private global::System.String _ResidentialLandArea;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String ResidentialBuildingArea
         {
             get
@@ -274,7 +274,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("ResidentialBuildingArea");
-                _ResidentialBuildingArea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ResidentialBuildingArea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ResidentialBuildingArea");
             }
         }
@@ -285,7 +285,7 @@ namespace ElectronicArchive.Entity
         /// </summary>
         private string _TradeCapacity;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TradeCapacity
         {
             get
@@ -295,12 +295,12 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TradeCapacity");
-                _TradeCapacity = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TradeCapacity = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TradeCapacity");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String Qtrancaab
         {
             get
@@ -310,13 +310,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Qtrancaab");
-                _Qtrancaab = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Qtrancaab = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Qtrancaab");
             }
         }
         private global::System.String _Qtrancaab;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TotalHousingUnits
         {
             get
@@ -326,13 +326,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TotalHousingUnits");
-                _TotalHousingUnits = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TotalHousingUnits = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TotalHousingUnits");
             }
         }
         private global::System.String _TotalHousingUnits;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TotalFloorResidential
         {
             get
@@ -342,13 +342,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TotalFloorResidential");
-                _TotalFloorResidential = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TotalFloorResidential = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TotalFloorResidential");
             }
         }
         private global::System.String _TotalFloorResidential;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String DiameterBranchSewer
         {
             get
@@ -358,13 +358,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("DiameterBranchSewer");
-                _DiameterBranchSewer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DiameterBranchSewer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DiameterBranchSewer");
             }
         }
         private global::System.String _DiameterBranchSewer;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String NonResidentialLandArea
         {
             get
@@ -374,13 +374,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("NonResidentialLandArea");
-                _NonResidentialLandArea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NonResidentialLandArea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NonResidentialLandArea");
             }
         }
         private global::System.String _NonResidentialLandArea;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String NonResidentialBuildingArea
         {
             get
@@ -390,7 +390,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("NonResidentialBuildingArea");
-                _NonResidentialBuildingArea = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NonResidentialBuildingArea = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NonResidentialBuildingArea");
             }
         }
@@ -398,7 +398,7 @@ namespace ElectronicArchive.Entity
         private string _TradeCapacity2;
 
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TradeCapacity2
         {
             get
@@ -408,12 +408,12 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TradeCapacity2");
-                _TradeCapacity2 = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TradeCapacity2 = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TradeCapacity2");
             }
         }
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String BranchDiameter
         {
             get
@@ -423,13 +423,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("BranchDiameter");
-                _BranchDiameter = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _BranchDiameter = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("BranchDiameter");
             }
         }
         private global::System.String _BranchDiameter;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TradingValue
         {
             get
@@ -439,13 +439,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TradingValue");
-                _TradingValue = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TradingValue = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TradingValue");
             }
         }
         private global::System.String _TradingValue;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TotalNonResidentialUnits
         {
             get
@@ -455,13 +455,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TotalNonResidentialUnits");
-                _TotalNonResidentialUnits = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TotalNonResidentialUnits = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TotalNonResidentialUnits");
             }
         }
         private global::System.String _TotalNonResidentialUnits;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TotalNonResidentialClasses
         {
             get
@@ -471,13 +471,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TotalNonResidentialClasses");
-                _TotalNonResidentialClasses = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TotalNonResidentialClasses = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TotalNonResidentialClasses");
             }
         }
         private global::System.String _TotalNonResidentialClasses;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String NonResidentialActivities
         {
             get
@@ -487,13 +487,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("NonResidentialActivities");
-                _NonResidentialActivities = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NonResidentialActivities = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NonResidentialActivities");
             }
         }
         private global::System.String _NonResidentialActivities;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String SplitWaterRight
         {
             get
@@ -503,13 +503,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("SplitWaterRight");
-                _SplitWaterRight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SplitWaterRight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SplitWaterRight");
             }
         }
         private global::System.String _SplitWaterRight;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String Note3Water
         {
             get
@@ -519,13 +519,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Note3Water");
-                _Note3Water = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Note3Water = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Note3Water");
             }
         }
         private global::System.String _Note3Water;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String SeparationOfWaterRights
         {
             get
@@ -535,13 +535,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("SeparationOfWaterRights");
-                _SeparationOfWaterRights = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _SeparationOfWaterRights = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("SeparationOfWaterRights");
             }
         }
         private global::System.String _SeparationOfWaterRights;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String WaterTrading
         {
             get
@@ -551,13 +551,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("WaterTrading");
-                _WaterTrading = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _WaterTrading = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("WaterTrading");
             }
         }
         private global::System.String _WaterTrading;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String Note2Water
         {
             get
@@ -567,13 +567,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Note2Water");
-                _Note2Water = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Note2Water = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Note2Water");
             }
         }
         private global::System.String _Note2Water;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String CostsOfWaterInstallation
         {
             get
@@ -583,13 +583,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("CostsOfWaterInstallation");
-                _CostsOfWaterInstallation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CostsOfWaterInstallation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CostsOfWaterInstallation");
             }
         }
         private global::System.String _CostsOfWaterInstallation;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String OtherCostsOfWater
         {
             get
@@ -599,13 +599,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("OtherCostsOfWater");
-                _OtherCostsOfWater = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _OtherCostsOfWater = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("OtherCostsOfWater");
             }
         }
         private global::System.String _OtherCostsOfWater;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String WaterCollection
         {
             get
@@ -615,13 +615,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("WaterCollection");
-                _WaterCollection = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _WaterCollection = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("WaterCollection");
             }
         }
         private global::System.String _WaterCollection;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TheRightBranchSewer
         {
             get
@@ -631,13 +631,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TheRightBranchSewer");
-                _TheRightBranchSewer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TheRightBranchSewer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TheRightBranchSewer");
             }
         }
         private global::System.String _TheRightBranchSewer;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String Note3Waste
         {
             get
@@ -647,13 +647,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Note3Waste");
-                _Note3Waste = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Note3Waste = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Note3Waste");
             }
         }
         private global::System.String _Note3Waste;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String WasteSeparationOfRight
         {
             get
@@ -663,13 +663,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("WasteSeparationOfRight");
-                _WasteSeparationOfRight = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _WasteSeparationOfRight = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("WasteSeparationOfRight");
             }
         }
         private global::System.String _WasteSeparationOfRight;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String CommercialWaste
         {
             get
@@ -679,13 +679,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("CommercialWaste");
-                _CommercialWaste = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CommercialWaste = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CommercialWaste");
             }
         }
         private global::System.String _CommercialWaste;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String Note2Waste
         {
             get
@@ -695,13 +695,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Note2Waste");
-                _Note2Waste = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Note2Waste = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Note2Waste");
             }
         }
         private global::System.String _Note2Waste;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String CostToInstallSewer
         {
             get
@@ -711,13 +711,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("CostToInstallSewer");
-                _CostToInstallSewer = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CostToInstallSewer = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CostToInstallSewer");
             }
         }
         private global::System.String _CostToInstallSewer;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String OtherCostsOfSewage
         {
             get
@@ -727,13 +727,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("OtherCostsOfSewage");
-                _OtherCostsOfSewage = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _OtherCostsOfSewage = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("OtherCostsOfSewage");
             }
         }
         private global::System.String _OtherCostsOfSewage;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String WasteCollection
         {
             get
@@ -743,13 +743,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("WasteCollection");
-                _WasteCollection = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _WasteCollection = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("WasteCollection");
             }
         }
         private global::System.String _WasteCollection;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TotalCollection
         {
             get
@@ -759,13 +759,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TotalCollection");
-                _TotalCollection = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TotalCollection = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TotalCollection");
             }
         }
         private global::System.String _TotalCollection;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TotalCosts
         {
             get
@@ -775,13 +775,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TotalCosts");
-                _TotalCosts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TotalCosts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TotalCosts");
             }
         }
         private global::System.String _TotalCosts;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String CommercialCosts
         {
             get
@@ -791,13 +791,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("CommercialCosts");
-                _CommercialCosts = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CommercialCosts = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CommercialCosts");
             }
         }
         private global::System.String _CommercialCosts;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String TheRightForkWastewaterPerUnit
         {
             get
@@ -807,13 +807,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("TheRightForkWastewaterPerUnit");
-                _TheRightForkWastewaterPerUnit = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _TheRightForkWastewaterPerUnit = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("TheRightForkWastewaterPerUnit");
             }
         }
         private global::System.String _TheRightForkWastewaterPerUnit;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String CashPayment
         {
             get
@@ -823,13 +823,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("CashPayment");
-                _CashPayment = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _CashPayment = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("CashPayment");
             }
         }
         private global::System.String _CashPayment;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String RemainsSplitApplication
         {
             get
@@ -839,13 +839,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("RemainsSplitApplication");
-                _RemainsSplitApplication = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _RemainsSplitApplication = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("RemainsSplitApplication");
             }
         }
         private global::System.String _RemainsSplitApplication;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String NumberBodyContour
         {
             get
@@ -855,13 +855,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("NumberBodyContour");
-                _NumberBodyContour = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NumberBodyContour = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NumberBodyContour");
             }
         }
         private global::System.String _NumberBodyContour;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String LastDigitContour
         {
             get
@@ -871,13 +871,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("LastDigitContour");
-                _LastDigitContour = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastDigitContour = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LastDigitContour");
             }
         }
         private global::System.String _LastDigitContour;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String LastDebtsWaterPricing
         {
             get
@@ -887,13 +887,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("LastDebtsWaterPricing");
-                _LastDebtsWaterPricing = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _LastDebtsWaterPricing = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("LastDebtsWaterPricing");
             }
         }
         private global::System.String _LastDebtsWaterPricing;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String NameScrollingPoster
         {
             get
@@ -903,13 +903,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("NameScrollingPoster");
-                _NameScrollingPoster = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NameScrollingPoster = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NameScrollingPoster");
             }
         }
         private global::System.String _NameScrollingPoster;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = true, IsNullable = false)]
         public global::System.Int32 Ident
         {
             get
@@ -927,7 +927,7 @@ namespace ElectronicArchive.Entity
                     ReportPropertyChanging("Ident");
                     // The Int32 overload takes no nullable flag, since this column cannot hold
                     // null.
-                    _Ident = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Ident = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Ident");
                 }
             }
@@ -940,7 +940,7 @@ namespace ElectronicArchive.Entity
         /// properties; nothing depends on that order.
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String komod
         {
             get
@@ -950,13 +950,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("komod");
-                _komod = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _komod = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("komod");
             }
         }
         private string _tabaghe;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String tabaghe
         {
             get
@@ -966,13 +966,13 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("tabaghe");
-                _tabaghe = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _tabaghe = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("tabaghe");
             }
         }
         private string _kelase;
         [global::System.Runtime.Serialization.DataMemberAttribute()]
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty = false, IsNullable = true)]
         public global::System.String kelase
         {
             get
@@ -982,7 +982,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("kelase");
-                _kelase = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _kelase = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("kelase");
             }
         }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-using System.Data.Objects.DataClasses;
+using System.Data.Entity.Core.Objects.DataClasses;
 
 namespace ElectronicArchive.Entity
 {
@@ -8,8 +8,8 @@ namespace ElectronicArchive.Entity
 	
 	[global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
 	[global::System.Serializable()]
-	[global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblDossierDetail1")]
-	public class tblDossierDetail1 : global::System.Data.Objects.DataClasses.EntityObject
+	[global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblDossierDetail1")]
+	public class tblDossierDetail1 : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
 	{
 		#region Factory Method
 	
@@ -27,7 +27,7 @@ namespace ElectronicArchive.Entity
 		#endregion
 		#region Primitive Properties
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NumDossier
 		{
@@ -44,7 +44,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _NumDossier;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String UnitOperation
 		{
@@ -61,7 +61,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _UnitOperation;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String ContractDate
 		{
@@ -78,7 +78,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _ContractDate;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String SurveyDate
 		{
@@ -95,7 +95,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _SurveyDate;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Subscriptions
 		{
@@ -112,7 +112,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _Subscriptions;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String FirstName
 		{
@@ -129,7 +129,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _FirstName;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String LastName
 		{
@@ -146,7 +146,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _LastName;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String FatherName
 		{
@@ -163,7 +163,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _FatherName;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String IDNumber
 		{
@@ -180,7 +180,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _IDNumber;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NationalCode
 		{
@@ -197,7 +197,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _NationalCode;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Address
 		{
@@ -214,7 +214,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _Address;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String PhoneNumber
 		{
@@ -231,7 +231,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _PhoneNumber;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String AccountType
 		{
@@ -248,7 +248,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _AccountType;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String ResidentialLandArea
 		{
@@ -265,7 +265,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _ResidentialLandArea;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String ResidentialBuildingArea
 		{
@@ -282,7 +282,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _ResidentialBuildingArea;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TradeCapacity
 		{
@@ -299,7 +299,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TradeCapacity;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Qtrancaab
 		{
@@ -316,7 +316,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _Qtrancaab;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TotalHousingUnits
 		{
@@ -333,7 +333,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TotalHousingUnits;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TotalFloorResidential
 		{
@@ -350,7 +350,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TotalFloorResidential;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String DiameterBranchSewer
 		{
@@ -367,7 +367,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _DiameterBranchSewer;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NonResidentialLandArea
 		{
@@ -384,7 +384,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _NonResidentialLandArea;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NonResidentialBuildingArea
 		{
@@ -401,7 +401,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _NonResidentialBuildingArea;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TradeCapacity2
 		{
@@ -418,7 +418,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TradeCapacity2;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String BranchDiameter
 		{
@@ -435,7 +435,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _BranchDiameter;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TradingValue
 		{
@@ -452,7 +452,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TradingValue;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TotalNonResidentialUnits
 		{
@@ -469,7 +469,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TotalNonResidentialUnits;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TotalNonResidentialClasses
 		{
@@ -486,7 +486,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TotalNonResidentialClasses;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NonResidentialActivities
 		{
@@ -503,7 +503,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _NonResidentialActivities;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String SplitWaterRight
 		{
@@ -520,7 +520,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _SplitWaterRight;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Note3Water
 		{
@@ -537,7 +537,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _Note3Water;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String SeparationOfWaterRights
 		{
@@ -554,7 +554,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _SeparationOfWaterRights;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String WaterTrading
 		{
@@ -571,7 +571,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _WaterTrading;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Note2Water
 		{
@@ -588,7 +588,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _Note2Water;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String CostsOfWaterInstallation
 		{
@@ -605,7 +605,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _CostsOfWaterInstallation;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String OtherCostsOfWater
 		{
@@ -622,7 +622,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _OtherCostsOfWater;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String WaterCollection
 		{
@@ -639,7 +639,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _WaterCollection;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TheRightBranchSewer
 		{
@@ -656,7 +656,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TheRightBranchSewer;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Note3Waste
 		{
@@ -673,7 +673,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _Note3Waste;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String WasteSeparationOfRight
 		{
@@ -690,7 +690,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _WasteSeparationOfRight;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String CommercialWaste
 		{
@@ -707,7 +707,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _CommercialWaste;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String Note2Waste
 		{
@@ -724,7 +724,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _Note2Waste;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String CostToInstallSewer
 		{
@@ -741,7 +741,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _CostToInstallSewer;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String OtherCostsOfSewage
 		{
@@ -758,7 +758,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _OtherCostsOfSewage;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String WasteCollection
 		{
@@ -775,7 +775,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _WasteCollection;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TotalCollection
 		{
@@ -792,7 +792,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TotalCollection;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TotalCosts
 		{
@@ -809,7 +809,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TotalCosts;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String CommercialCosts
 		{
@@ -826,7 +826,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _CommercialCosts;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String TheRightForkWastewaterPerUnit
 		{
@@ -843,7 +843,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _TheRightForkWastewaterPerUnit;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String CashPayment
 		{
@@ -860,7 +860,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _CashPayment;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String RemainsSplitApplication
 		{
@@ -877,7 +877,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _RemainsSplitApplication;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NumberBodyContour
 		{
@@ -894,7 +894,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _NumberBodyContour;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String LastDigitContour
 		{
@@ -911,7 +911,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _LastDigitContour;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String LastDebtsWaterPricing
 		{
@@ -928,7 +928,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _LastDebtsWaterPricing;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.String NameScrollingPoster
 		{
@@ -945,7 +945,7 @@ namespace ElectronicArchive.Entity
 		}
 		private global::System.String _NameScrollingPoster;
 	
-		[global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+		[global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
 		[global::System.Runtime.Serialization.DataMemberAttribute()]
 		public global::System.Int32 Ident
 		{

@@ -5,8 +5,8 @@ namespace ElectronicArchive.Entity
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblType")]
-    public class tblType : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblType")]
+    public class tblType : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -26,7 +26,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String EName
         {
@@ -44,7 +44,7 @@ namespace ElectronicArchive.Entity
                     // The state manager captures the old value in ReportPropertyChanging, so the
                     // field write must sit between the Changing and Changed calls.
                     ReportPropertyChanging("EName");
-                    _EName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _EName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("EName");
                 }
             }
@@ -55,7 +55,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FName
         {
@@ -68,7 +68,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("FName");
                 // Passing true lets FName be null. EName passes false, so assigning null there
                 // throws.
-                _FName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FName");
             }
 

@@ -4,9 +4,9 @@ namespace ElectronicArchive.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblUser")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblUser")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class tblUser : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblUser : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -28,7 +28,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Username
         {
@@ -46,7 +46,7 @@ namespace ElectronicArchive.Entity
                     // match a property in the ElectronicArchiveModel mapping. Renaming the
                     // property without changing the model breaks change tracking.
                     ReportPropertyChanging("Username");
-                    _Username = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                    _Username = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                     ReportPropertyChanged("Username");
                 }
             }
@@ -57,7 +57,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Password
         {
@@ -70,7 +70,7 @@ namespace ElectronicArchive.Entity
                 // Password has no equality guard. Every assignment, even of the same text, is
                 // reported as a change. SetValidValue with false makes a null password throw.
                 ReportPropertyChanging("Password");
-                _Password = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Password = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Password");
             }
 
@@ -80,7 +80,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Hint
         {
@@ -91,7 +91,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Hint");
-                _Hint = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Hint = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Hint");
             }
 
@@ -101,7 +101,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsActive
         {
@@ -113,7 +113,7 @@ namespace ElectronicArchive.Entity
             {
                 ReportPropertyChanging("IsActive");
                 // IsActive is nullable, so it holds three states: true, false and unset.
-                _IsActive = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsActive = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsActive");
             }
 
@@ -125,18 +125,18 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblDossierLocation_tblUsers", "tblDossierLocation")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblDossierLocation_tblUsers", "tblDossierLocation")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblDossierLocation> tblDossierLocations
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblDossierLocation> tblDossierLocations
         {
             get
             {
                 // The collection belongs to this user's RelationshipManager under
                 // FK_tblDossierLocation_tblUsers. Adding or removing items changes the
                 // relationship itself, not only a local list.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblDossierLocation>("ElectronicArchiveModel.FK_tblDossierLocation_tblUsers", "tblDossierLocation");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblDossierLocation>("ElectronicArchiveModel.FK_tblDossierLocation_tblUsers", "tblDossierLocation");
             }
             set
             {
@@ -146,7 +146,7 @@ namespace ElectronicArchive.Entity
                 // serializers from walking into the user-to-login cycle.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblDossierLocation>("ElectronicArchiveModel.FK_tblDossierLocation_tblUsers", "tblDossierLocation", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblDossierLocation>("ElectronicArchiveModel.FK_tblDossierLocation_tblUsers", "tblDossierLocation", value);
                 }
             }
         }
@@ -154,22 +154,22 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserLogin_tblUsers", "tblUserLogin")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserLogin_tblUsers", "tblUserLogin")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblUserLogin> tblUserLogins
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblUserLogin> tblUserLogins
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblUserLogin>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUserLogin");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblUserLogin>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUserLogin");
             }
             set
             {
                 // A null assignment is ignored, the same as for tblDossierLocations.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblUserLogin>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUserLogin", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblUserLogin>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUserLogin", value);
                 }
             }
         }
@@ -178,17 +178,17 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserRights_tblUsers", "tblUserRight")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserRights_tblUsers", "tblUserRight")]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
-        public global::System.Data.Objects.DataClasses.EntityCollection<tblUserRight> tblUserRights
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityCollection<tblUserRight> tblUserRights
         {
             get
             {
                 // This collection is the other end of FK_tblUserRights_tblUsers. Setting
                 // tblUserRight.tblUser to this user makes that right appear here.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblUserRight>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUserRight");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedCollection<tblUserRight>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUserRight");
             }
             set
             {
@@ -196,7 +196,7 @@ namespace ElectronicArchive.Entity
                 // attached.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblUserRight>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUserRight", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedCollection<tblUserRight>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUserRight", value);
                 }
             }
         }

@@ -4,9 +4,9 @@ namespace ElectronicArchive.Entity
     /// No Metadata Documentation available.
     /// </summary>
     [global::System.Serializable()]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblUserLogin")]
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblUserLogin")]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    public class tblUserLogin : global::System.Data.Objects.DataClasses.EntityObject
+    public class tblUserLogin : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -27,7 +27,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int64 UserloginID
         {
@@ -42,7 +42,7 @@ namespace ElectronicArchive.Entity
                 if (_UserloginID != value)
                 {
                     ReportPropertyChanging("UserloginID");
-                    _UserloginID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _UserloginID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("UserloginID");
                 }
             }
@@ -53,7 +53,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Username
         {
@@ -67,7 +67,7 @@ namespace ElectronicArchive.Entity
                 // This Username is a plain nullable column beside the tblUser navigation property.
                 // Setting it does not touch FK_tblUserLogin_tblUsers, so the text and the related
                 // user can differ.
-                _Username = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Username = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Username");
             }
 
@@ -77,7 +77,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.DateTime> ActionDT
         {
@@ -89,7 +89,7 @@ namespace ElectronicArchive.Entity
             {
                 ReportPropertyChanging("ActionDT");
                 // ActionDT accepts null. A row may exist with no recorded time.
-                _ActionDT = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ActionDT = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ActionDT");
             }
 
@@ -99,7 +99,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> ActionType
         {
@@ -112,7 +112,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("ActionType");
                 // ActionType and IsSuccess are nullable booleans. Readers must handle the unset
                 // case as well as true and false.
-                _ActionType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _ActionType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("ActionType");
             }
 
@@ -122,7 +122,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Boolean> IsSuccess
         {
@@ -133,7 +133,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("IsSuccess");
-                _IsSuccess = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _IsSuccess = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("IsSuccess");
             }
 
@@ -145,7 +145,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserLogin_tblUsers", "tblUser")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserLogin_tblUsers", "tblUser")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -155,13 +155,13 @@ namespace ElectronicArchive.Entity
             {
                 // Value is null when no user is linked or when the related user has not been
                 // loaded yet.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUser").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUser").Value;
             }
             // Assigning null removes the link to the user. Assigning a user adds this login to
             // that user's tblUserLogins, because both ends share FK_tblUserLogin_tblUsers.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUser").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUser").Value = value;
             }
         }
         /// <summary>
@@ -169,21 +169,21 @@ namespace ElectronicArchive.Entity
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ElectronicArchive.Entity.tblUser> tblUserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ElectronicArchive.Entity.tblUser> tblUserReference
         {
             get
             {
                 // The reference object gives access to the related key and loading without
                 // materializing the user. Browsable(false) keeps it out of designer property
                 // grids.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUser");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUser");
             }
             set
             {
                 // A null assignment is ignored, so the current reference is kept.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUser", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserLogin_tblUsers", "tblUser", value);
                 }
             }
         }

@@ -5,8 +5,8 @@ namespace ElectronicArchive.Entity
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblUserRight")]
-    public class tblUserRight : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblUserRight")]
+    public class tblUserRight : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -31,7 +31,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Username
         {
@@ -44,7 +44,7 @@ namespace ElectronicArchive.Entity
                 // Username is outside the key and has no equality guard, so every assignment is
                 // reported as a change. SetValidValue with false makes null throw.
                 ReportPropertyChanging("Username");
-                _Username = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _Username = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("Username");
             }
 
@@ -54,7 +54,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Right_ID
         {
@@ -66,7 +66,7 @@ namespace ElectronicArchive.Entity
             {
                 // Right_ID is a non-nullable int. An unassigned value stays 0 rather than null.
                 ReportPropertyChanging("Right_ID");
-                _Right_ID = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _Right_ID = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("Right_ID");
             }
 
@@ -76,7 +76,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ident
         {
@@ -91,7 +91,7 @@ namespace ElectronicArchive.Entity
                 if (_Ident != value)
                 {
                     ReportPropertyChanging("Ident");
-                    _Ident = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Ident = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Ident");
                 }
             }
@@ -104,7 +104,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserRights_tblRights", "tblRight")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserRights_tblRights", "tblRight")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.Xml.Serialization.SoapIgnore()]
@@ -114,13 +114,13 @@ namespace ElectronicArchive.Entity
             {
                 // The related right is read through FK_tblUserRights_tblRights. Value is null when
                 // none is linked or it has not been loaded.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblRight>("ElectronicArchiveModel.FK_tblUserRights_tblRights", "tblRight").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblRight>("ElectronicArchiveModel.FK_tblUserRights_tblRights", "tblRight").Value;
             }
             // Assigning null removes the link to the right. The scalar Right_ID is not written by
             // this setter.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblRight>("ElectronicArchiveModel.FK_tblUserRights_tblRights", "tblRight").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblRight>("ElectronicArchiveModel.FK_tblUserRights_tblRights", "tblRight").Value = value;
             }
         }
         /// <summary>
@@ -128,20 +128,20 @@ namespace ElectronicArchive.Entity
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ElectronicArchive.Entity.tblRight> tblRightReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ElectronicArchive.Entity.tblRight> tblRightReference
         {
             get
             {
                 // The reference object allows loading the right or reading its key separately from
                 // Value.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblRight>("ElectronicArchiveModel.FK_tblUserRights_tblRights", "tblRight");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblRight>("ElectronicArchiveModel.FK_tblUserRights_tblRights", "tblRight");
             }
             set
             {
                 // A null assignment is ignored.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ElectronicArchive.Entity.tblRight>("ElectronicArchiveModel.FK_tblUserRights_tblRights", "tblRight", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ElectronicArchive.Entity.tblRight>("ElectronicArchiveModel.FK_tblUserRights_tblRights", "tblRight", value);
                 }
             }
         }
@@ -149,7 +149,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserRights_tblUsers", "tblUser")]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmRelationshipNavigationPropertyAttribute("ElectronicArchiveModel", "FK_tblUserRights_tblUsers", "tblUser")]
         [global::System.Xml.Serialization.XmlIgnore()]
         [global::System.Xml.Serialization.SoapIgnore()]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
@@ -159,13 +159,13 @@ namespace ElectronicArchive.Entity
             {
                 // Assigning a user here also places this row in that user's tblUserRights, since
                 // both ends share FK_tblUserRights_tblUsers.
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUser").Value;
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUser").Value;
             }
             // The scalar Username above is not written by this setter, so the two can disagree
             // until one is updated.
             set
             {
-                ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUser").Value = value;
+                ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUser").Value = value;
             }
         }
         /// <summary>
@@ -173,18 +173,18 @@ namespace ElectronicArchive.Entity
         /// </summary>
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         [global::System.ComponentModel.Browsable(false)]
-        public global::System.Data.Objects.DataClasses.EntityReference<ElectronicArchive.Entity.tblUser> tblUserReference
+        public global::System.Data.Entity.Core.Objects.DataClasses.EntityReference<ElectronicArchive.Entity.tblUser> tblUserReference
         {
             get
             {
-                return ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUser");
+                return ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.GetRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUser");
             }
             set
             {
                 // A null assignment is ignored, keeping the current reference.
                 if ((value != null))
                 {
-                    ((global::System.Data.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUser", value);
+                    ((global::System.Data.Entity.Core.Objects.DataClasses.IEntityWithRelationships)this).RelationshipManager.InitializeRelatedReference<ElectronicArchive.Entity.tblUser>("ElectronicArchiveModel.FK_tblUserRights_tblUsers", "tblUser", value);
                 }
             }
         }

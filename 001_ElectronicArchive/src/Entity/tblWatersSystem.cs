@@ -5,8 +5,8 @@ namespace ElectronicArchive.Entity
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblWatersSystem")]
-    public class tblWatersSystem : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblWatersSystem")]
+    public class tblWatersSystem : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -28,7 +28,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NumDossier
         {
@@ -43,7 +43,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("NumDossier");
                 // SetValidValue with false makes a null NumDossier throw. The other string columns
                 // pass true and accept null.
-                _NumDossier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
+                _NumDossier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, false);
                 ReportPropertyChanged("NumDossier");
             }
 
@@ -53,7 +53,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NoSubscription
         {
@@ -66,7 +66,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("NoSubscription");
                 // NoSubscription, Address, FirstAndLastName and PropertyAccount are declared
                 // nullable. Callers must expect null for each.
-                _NoSubscription = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NoSubscription = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NoSubscription");
             }
 
@@ -76,7 +76,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Address
         {
@@ -87,7 +87,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("Address");
-                _Address = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Address = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Address");
             }
 
@@ -97,7 +97,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Plaque
         {
@@ -110,7 +110,7 @@ namespace ElectronicArchive.Entity
                 // Plaque, DateSet, QatarBifurcation, MeterInstallation, ContourType and OnlineBill
                 // omit IsNullable, which defaults to true. This matches SetValidValue with true.
                 ReportPropertyChanging("Plaque");
-                _Plaque = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Plaque = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Plaque");
             }
 
@@ -120,7 +120,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String DateSet
         {
@@ -133,7 +133,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("DateSet");
                 // DateSet is a string, so no date parsing or range check happens here. Any text,
                 // including an empty string, is stored as given.
-                _DateSet = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _DateSet = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("DateSet");
             }
 
@@ -143,7 +143,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String QatarBifurcation
         {
@@ -154,7 +154,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("QatarBifurcation");
-                _QatarBifurcation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _QatarBifurcation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("QatarBifurcation");
             }
 
@@ -164,7 +164,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String MeterInstallation
         {
@@ -175,7 +175,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("MeterInstallation");
-                _MeterInstallation = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _MeterInstallation = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("MeterInstallation");
             }
 
@@ -185,7 +185,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String FirstAndLastName
         {
@@ -196,7 +196,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("FirstAndLastName");
-                _FirstAndLastName = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _FirstAndLastName = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("FirstAndLastName");
             }
 
@@ -206,7 +206,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String PropertyAccount
         {
@@ -217,7 +217,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("PropertyAccount");
-                _PropertyAccount = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _PropertyAccount = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("PropertyAccount");
             }
 
@@ -227,7 +227,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String ContourType
         {
@@ -240,7 +240,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("ContourType");
                 // ContourType and OnlineBill are free text here. No set of allowed values is
                 // enforced by the setter.
-                _ContourType = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _ContourType = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("ContourType");
             }
 
@@ -250,7 +250,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String OnlineBill
         {
@@ -261,7 +261,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("OnlineBill");
-                _OnlineBill = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _OnlineBill = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("OnlineBill");
             }
 
@@ -271,7 +271,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ident
         {
@@ -286,7 +286,7 @@ namespace ElectronicArchive.Entity
                 if (_Ident != value)
                 {
                     ReportPropertyChanging("Ident");
-                    _Ident = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Ident = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Ident");
                 }
             }
@@ -297,7 +297,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String aaaa
         {
@@ -310,7 +310,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("aaaa");
                 // aaaa is mapped by this exact name in ElectronicArchiveModel. Renaming the
                 // property without changing the model breaks the mapping.
-                _aaaa = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _aaaa = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("aaaa");
             }
 

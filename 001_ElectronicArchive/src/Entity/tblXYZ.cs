@@ -5,8 +5,8 @@ namespace ElectronicArchive.Entity
     /// </summary>
     [global::System.Serializable()]
     [global::System.Runtime.Serialization.DataContractAttribute(IsReference=true)]
-    [global::System.Data.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblXYZ")]
-    public class tblXYZ : global::System.Data.Objects.DataClasses.EntityObject
+    [global::System.Data.Entity.Core.Objects.DataClasses.EdmEntityTypeAttribute(NamespaceName="ElectronicArchiveModel", Name="tblXYZ")]
+    public class tblXYZ : global::System.Data.Entity.Core.Objects.DataClasses.EntityObject
     {
         #region Factory Method
         /// <summary>
@@ -26,7 +26,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> LocationX
         {
@@ -39,7 +39,7 @@ namespace ElectronicArchive.Entity
                 // Each coordinate is nullable on its own. Nothing here requires all three to be
                 // set together, so a row may hold LocationX without LocationY or LocationZ.
                 ReportPropertyChanging("LocationX");
-                _LocationX = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationX = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationX");
             }
 
@@ -49,7 +49,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> LocationY
         {
@@ -61,7 +61,7 @@ namespace ElectronicArchive.Entity
             {
                 // No range check is applied. Any Int32, including negatives and zero, is accepted.
                 ReportPropertyChanging("LocationY");
-                _LocationY = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationY = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationY");
             }
 
@@ -71,7 +71,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Nullable<global::System.Int32> LocationZ
         {
@@ -82,7 +82,7 @@ namespace ElectronicArchive.Entity
             set
             {
                 ReportPropertyChanging("LocationZ");
-                _LocationZ = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                _LocationZ = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                 ReportPropertyChanged("LocationZ");
             }
 
@@ -92,7 +92,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String NumDossier
         {
@@ -105,7 +105,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("NumDossier");
                 // NumDossier here accepts null, unlike tblWatersSystem.NumDossier, which throws on
                 // null. This class declares no navigation property linking the two.
-                _NumDossier = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _NumDossier = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("NumDossier");
             }
 
@@ -115,7 +115,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=false, IsNullable=true)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.String Subscriptions
         {
@@ -128,7 +128,7 @@ namespace ElectronicArchive.Entity
                 ReportPropertyChanging("Subscriptions");
                 // Subscriptions is a single nullable string. Any list structure inside it is not
                 // parsed or validated here.
-                _Subscriptions = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
+                _Subscriptions = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value, true);
                 ReportPropertyChanged("Subscriptions");
             }
 
@@ -138,7 +138,7 @@ namespace ElectronicArchive.Entity
         /// <summary>
         /// No Metadata Documentation available.
         /// </summary>
-        [global::System.Data.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
+        [global::System.Data.Entity.Core.Objects.DataClasses.EdmScalarPropertyAttribute(EntityKeyProperty=true, IsNullable=false)]
         [global::System.Runtime.Serialization.DataMemberAttribute()]
         public global::System.Int32 Ident
         {
@@ -153,7 +153,7 @@ namespace ElectronicArchive.Entity
                 if (_Ident != value)
                 {
                     ReportPropertyChanging("Ident");
-                    _Ident = global::System.Data.Objects.DataClasses.StructuralObject.SetValidValue(value);
+                    _Ident = global::System.Data.Entity.Core.Objects.DataClasses.StructuralObject.SetValidValue(value);
                     ReportPropertyChanged("Ident");
                 }
             }
