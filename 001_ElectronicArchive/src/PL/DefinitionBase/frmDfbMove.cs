@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
+using System.Data.Entity.Core;
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;

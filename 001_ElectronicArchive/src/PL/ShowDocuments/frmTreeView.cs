@@ -3,7 +3,7 @@ using System.Windows.Forms;
 using ElectronicArchive.BLL;
 using Telerik.WinControls.Localization;
 using Telerik.WinControls.UI.Localization;
-using System.Data.Objects;
+using System.Data.Entity.Core.Objects;
 using System.Linq;
 using ElectronicArchive.Entity;
 using System.Collections.Generic;
