@@ -6,7 +6,6 @@ using System.Windows.Forms;
 using Telerik.WinControls.UI;
 using ElectronicArchive.Entity;
 using Telerik.WinControls;
-using Telerik.Reporting.XmlSerialization;
 using System.Data.Entity;
 using Telerik.ReportViewer.WinForms;
 using WW.Drawing;

@@ -29,9 +29,9 @@ namespace Telerik.WinControls
     }
 
     /// <summary>Links the elements of a control to the control.</summary>
-    public class RadElementTree
+    public class ElementTree
     {
-        public RadElementTree(Control control)
+        public ElementTree(Control control)
         {
             Control = control;
             RootElement = new RootRadElement { OwnerTree = this };
@@ -102,7 +102,13 @@ namespace Telerik.WinControls
 
         public RadElement Parent { get; internal set; }
         public RadElementCollection Children { get; private set; }
-        public virtual RadElementTree ElementTree { get { return Parent == null ? null : Parent.ElementTree; } }
+        /// <summary>The tree of the control that shows the element: its own if set, else its parent's.</summary>
+        public virtual ElementTree ElementTree
+        {
+            get { return tree ?? (Parent == null ? null : Parent.ElementTree); }
+            set { tree = value; }
+        }
+        ElementTree tree;
 
         public virtual void ResetValue(RadProperty property, ValueResetFlags flags) { }
 
@@ -195,8 +201,7 @@ namespace Telerik.WinControls
     /// <summary>The root of a control's elements: ElementTree.Control is the control.</summary>
     public class RootRadElement : RadElement
     {
-        internal RadElementTree OwnerTree;
-        public override RadElementTree ElementTree { get { return OwnerTree; } }
+        internal ElementTree OwnerTree { get { return ElementTree; } set { ElementTree = value; } }
         public bool ApplyShapeToControl { get; set; }
         public bool AutoToolTip { get; set; }
         public bool CanFocus { get; set; }
@@ -219,11 +224,11 @@ namespace Telerik.WinControls
 
         public RadControl()
         {
-            ElementTree = new RadElementTree(this);
-            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer, true);
+            ElementTree = new ElementTree(this);
+            SetStyle(ControlStyles.ResizeRedraw | ControlStyles.OptimizedDoubleBuffer | ControlStyles.SupportsTransparentBackColor, true);
         }
 
-        public RadElementTree ElementTree { get; private set; }
+        public ElementTree ElementTree { get; private set; }
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public bool AllowShowFocusCues { get; set; }
         public bool EnableTheming { get; set; }

@@ -6,7 +6,6 @@ using Telerik.WinControls.Data;
 using Telerik.WinControls.UI;
 using System.Windows.Forms;
 using System.Globalization;
-using Telerik.WinControls.UI.Data;
 using ElectronicArchive.Entity;
 using System.Collections.Generic;
 using System.Linq;

@@ -7,8 +7,8 @@ namespace Telerik.WinControls.UI
 {
     public class RadForm : Form, ISupportInitialize
     {
-        public RadForm() { ElementTree = new RadElementTree(this); }
-        public RadElementTree ElementTree { get; private set; }
+        public RadForm() { ElementTree = new ElementTree(this); }
+        public ElementTree ElementTree { get; private set; }
         public RootRadElement RootElement { get { return ElementTree.RootElement; } }
         public string ThemeName { get; set; }
         public virtual void BeginInit() { }
