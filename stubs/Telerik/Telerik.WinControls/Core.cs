@@ -128,7 +128,7 @@ namespace Telerik.WinControls
         /// <summary>The Windows Forms control that shows this element, or null.</summary>
         internal virtual Control HostControl { get { return null; } }
 
-        /// <summary>Places the element's own HostControl where its containers lay it out.</summary>
+        /// <summary>The size its HostControl asks for, within MinSize and MaxSize.</summary>
         internal Size PreferredHostSize()
         {
             Control c = HostControl;
