@@ -232,7 +232,7 @@ namespace Telerik.WinControls.UI.Export.ExcelML
         {
             DataItem = value is DBNull ? null : value;
             DataType = DataItem is DateTime ? DataType.DateTime : DataItem is bool ? DataType.Boolean
-                : DataItem is IConvertible && !(DataItem is string) && !(DataItem is char) ? DataType.Number : DataType.String;
+                : DataItem != null && (DataItem.GetType().IsPrimitive && !(DataItem is char) || DataItem is decimal) ? DataType.Number : DataType.String;
         }
 
         public object DataItem { get; set; }

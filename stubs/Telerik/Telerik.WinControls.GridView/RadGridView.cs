@@ -13,6 +13,7 @@ namespace Telerik.WinControls.UI
 {
     public class RadGridView : RadControl
     {
+        static readonly bool OnMono = Type.GetType("Mono.Runtime") != null;
         readonly InnerGrid grid = new InnerGrid();
         readonly Label groupPanel = new Label();
         readonly ContextMenuStrip headerMenu = new ContextMenuStrip();
@@ -176,7 +177,7 @@ namespace Telerik.WinControls.UI
                 g.DefaultCellStyle.Alignment = Align(c.TextAlignment, rtl);
                 g.HeaderCell.SortGlyphDirection = c != t.SortColumn ? SortOrder.None : t.SortDescending ? SortOrder.Descending : SortOrder.Ascending;
                 // Mono's DataGridView draws left to right: a right-to-left grid shows its first column on the right.
-                g.DisplayIndex = rtl ? t.Columns.Count - 1 - i : i;
+                g.DisplayIndex = rtl && OnMono ? t.Columns.Count - 1 - i : i;
             }
             grid.RowCount = grid.Columns.Count == 0 ? 0 : t.View.Count;
             if (t.View.Count > 0 && t.View[0] is GridViewFilteringRowInfo && grid.RowCount > 0)
