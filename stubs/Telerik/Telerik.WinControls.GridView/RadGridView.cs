@@ -50,6 +50,7 @@ namespace Telerik.WinControls.UI
             grid.DataError += (s, e) => e.ThrowException = false;
             grid.Paint += GridPaint;
             grid.Resync = ShowCurrent;
+            grid.EnterDown = OnKeyDown;
             grid.KeyDown += (s, e) => OnKeyDown(e);
             grid.KeyUp += (s, e) => OnKeyUp(e);
             grid.MouseDown += (s, e) => GridBehavior.OnMouseDown(Outer(e));
@@ -170,7 +171,6 @@ namespace Telerik.WinControls.UI
                 g.Name = c.Name;
                 g.HeaderText = c.HeaderText;
                 g.Visible = c.IsVisible;
-                g.ReadOnly = c.ReadOnly;
                 g.MinimumWidth = 5;
                 g.Width = Math.Max(c.Width, 5);
                 g.FillWeight = Math.Max(c.Width, 5);
@@ -405,7 +405,16 @@ namespace Telerik.WinControls.UI
             protected override void OnMouseDown(MouseEventArgs e) { UserInput++; try { base.OnMouseDown(e); } finally { UserInput--; } }
             protected override void OnMouseMove(MouseEventArgs e) { UserInput++; try { base.OnMouseMove(e); } finally { UserInput--; } }
             protected override void OnKeyDown(KeyEventArgs e) { UserInput++; try { base.OnKeyDown(e); } finally { UserInput--; } }
-            protected override bool ProcessDialogKey(Keys keyData) { UserInput++; try { return base.ProcessDialogKey(keyData); } finally { UserInput--; } }
+            internal Action<KeyEventArgs> EnterDown;
+
+            protected override bool ProcessDialogKey(Keys keyData)
+            {
+                // Enter outside an edit goes to the grid's KeyDown handlers, not to the next row.
+                if (keyData == Keys.Enter && !IsCurrentCellInEditMode) { EnterDown(new KeyEventArgs(keyData)); return true; }
+                UserInput++;
+                try { return base.ProcessDialogKey(keyData); }
+                finally { UserInput--; }
+            }
         }
 
         protected override void Dispose(bool disposing)
