@@ -1,6 +1,7 @@
 using System;
 using System.Data;
 using System.Data.SqlClient;
+using Telerik.WinControls.UI;
 
 namespace ElectronicArchive.BLL
 {
@@ -19,6 +20,18 @@ namespace ElectronicArchive.BLL
                 ObjConnection.Open();
                 return new SqlCommand(StrSql, ObjConnection).ExecuteNonQuery();
             }
+        }
+
+        /// <summary>
+        /// Fills the rows of a select into a DataSet table named StrTableName and binds the grid to it.
+        /// </summary>
+        public void FunCommandType(string StrSql, string StrTableName, RadGridView rgv)
+        {
+            DataSet ObjDataSet = new DataSet();
+            using (SqlConnection ObjConnection = new SqlConnection(cEntitiesConnectionString.getConnectionString()))
+                new SqlDataAdapter(StrSql, ObjConnection).Fill(ObjDataSet, StrTableName);
+            rgv.DataSource = ObjDataSet;
+            rgv.DataMember = StrTableName;
         }
 
         /// <summary>
