@@ -28,7 +28,8 @@ namespace ElectronicArchive.Tests
                         messages.Add(Texts(f));
                         f.Close();
                     }
-                    else if (handler != null) handler(f);
+                    // Outside the tick, so that a message the handler's click shows is answered too.
+                    else if (handler != null) f.BeginInvoke(handler, f);
                     else f.Close();
                 }
             };
