@@ -1341,7 +1341,6 @@ namespace ElectronicArchive.PL
             btnChangePassword.Click += new EventHandler(btnChangePassword_Click);
             btnLog.Click += new EventHandler(btnLog_Click);
             btnLock.Click += new EventHandler(btnLock_Click);
-            btnAbout.Click += new EventHandler(btnAbout_Click);
             // The day-of-week name comes first in the text even though it is argument {1}.
             lblDateS.Text = string.Format("تاریخ میلادی :  {1} {0}", DateTime.Now.ToShortDateString(), DateTime.Now.DayOfWeek.ToString());
             lblDateJ.Text = string.Format("تاریخ شمسی  : {0}", BLL.cSolarDate.SystemSolarDateAndTime());
