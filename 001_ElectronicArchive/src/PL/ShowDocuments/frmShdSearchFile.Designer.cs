@@ -272,6 +272,7 @@ namespace ElectronicArchive.PL.ShowDocuments
             this.txtDossierId.Name = "txtDossierId";
             this.txtDossierId.Size = new System.Drawing.Size(159, 21);
             this.txtDossierId.TabIndex = 15;
+            this.txtDossierId.KeyDown += new System.Windows.Forms.KeyEventHandler(this.txtDossierId_KeyDown);
             // 
             // label3
             // 

@@ -200,7 +200,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                 int NumFolderSelected = Convert.ToInt32(rgv.CurrentRow.Cells["NumFolder_tblDf"].Value);
                 if (Listtbl.Where(d => d.AccessPart == NumFolderSelected).Any())
                 {
-                    string PathImage = (cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
+                    PathImage = (cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
                      + @"\" + rgv.CurrentRow.Cells[5].Value.ToString() + @"\" + rgv.CurrentRow.Cells[2].Value.ToString()
                      + rgv.CurrentRow.Cells[3].Value.ToString());
                     if (rgv.CurrentRow.Cells[3].Value.ToString() == ".dwg")
@@ -353,7 +353,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                         int NumFolderSelected = Convert.ToInt32(rgv.CurrentRow.Cells["NumFolder_tblDf"].Value);
                         if (Listtbl.Where(d => d.AccessPart == NumFolderSelected).Any())
                         {
-                            string PathImage = (cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
+                            PathImage = (cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
                          + @"\" + rgv.CurrentRow.Cells[5].Value.ToString() + @"\" + rgv.CurrentRow.Cells[2].Value.ToString()
                          + rgv.CurrentRow.Cells[3].Value.ToString());
                             FileStream objFileStream = new FileStream(PathImage, System.IO.FileMode.OpenOrCreate, FileAccess.Read);
@@ -406,9 +406,9 @@ namespace ElectronicArchive.PL.ShowDocuments
 
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            Image img = Image.FromFile(cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
+            Image img = Image.FromFile((cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
                      + @"\" + rgv.CurrentRow.Cells[5].Value.ToString() + @"\" + rgv.CurrentRow.Cells[2].Value.ToString()
-                     + rgv.CurrentRow.Cells[3].Value.ToString());
+                     + rgv.CurrentRow.Cells[3].Value.ToString()).Replace('\\', Path.DirectorySeparatorChar));
             e.Graphics.DrawImage(img, e.Graphics.VisibleClipBounds);
 
             e.HasMorePages = false;
@@ -425,9 +425,9 @@ namespace ElectronicArchive.PL.ShowDocuments
 
         private void printDocument2_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            Image img = Image.FromFile(cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
+            Image img = Image.FromFile((cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
                      + @"\" + rgv.CurrentRow.Cells[5].Value.ToString() + @"\" + rgv.CurrentRow.Cells[2].Value.ToString()
-                     + rgv.CurrentRow.Cells[3].Value.ToString());
+                     + rgv.CurrentRow.Cells[3].Value.ToString()).Replace('\\', Path.DirectorySeparatorChar));
             e.Graphics.DrawImage(img, new Point(0, 0));
 
         }

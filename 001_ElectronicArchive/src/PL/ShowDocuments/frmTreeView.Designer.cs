@@ -159,9 +159,9 @@ namespace ElectronicArchive.PL.ShowDocuments
             this.PerformLayout();
         }
 
-        private Telerik.WinControls.UI.RadTreeView tvMaster;
-        private Telerik.WinControls.UI.RadGroupBox rgb;
-        private Telerik.WinControls.UI.RadGridView rgv;
+        protected Telerik.WinControls.UI.RadTreeView tvMaster;
+        protected Telerik.WinControls.UI.RadGroupBox rgb;
+        protected Telerik.WinControls.UI.RadGridView rgv;
         private System.Windows.Forms.Button button1;
         private System.Windows.Forms.TextBox textBox1;
         private System.Windows.Forms.Label label2;

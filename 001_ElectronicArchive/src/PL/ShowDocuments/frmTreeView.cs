@@ -80,7 +80,7 @@ namespace ElectronicArchive.PL.ShowDocuments
 
         }
 
-        private void tvMaster_Click(object sender, EventArgs e)
+        protected void tvMaster_Click(object sender, EventArgs e)
         {
             this.rgv.DataSource = null;
             this.rgv.DataMember = "";
