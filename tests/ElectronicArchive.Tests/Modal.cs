@@ -4,6 +4,10 @@ using System.Linq;
 using System.Windows.Forms;
 using ElectronicArchive.PL;
 
+// Modal and frmMessage look for forms in Application.OpenForms, which every thread shares: the test
+// classes run one after another, so that none answers another's forms.
+[assembly: Xunit.CollectionBehavior(DisableTestParallelization = true)]
+
 namespace ElectronicArchive.Tests
 {
     /// <summary>
