@@ -8,16 +8,11 @@ using ElectronicArchive.Entity;
 using Telerik.WinControls;
 using System.Data.Entity;
 using Telerik.ReportViewer.WinForms;
-using WW.Drawing;
 using ElectronicArchive.BLL;
-using ElectronicArchive.BLL.Utilities;
 using System.Windows.Controls;
-using ScalablePictureBox;
 using Telerik.WinControls.Localization;
 using Telerik.WinControls.UI.Localization;
-using ElectronicArchive.Entity.Logic;
 using System.Windows.Media;
-using ElectronicArchive.PL.Configurations;
 
 #endregion
 

@@ -256,6 +256,7 @@ namespace Telerik.WinControls.UI
         public string Name { get { return Node.Name; } set { Node.Name = value; } }
         public object Tag { get; set; }
         public Color ForeColor { get { return Node.ForeColor; } set { Node.ForeColor = value; } }
+        public bool Checked { get { return Node.Checked; } set { Node.Checked = value; } }
         public RadTreeNodeCollection Nodes { get; private set; }
         public RadTreeNode Parent { get { return Node.Parent == null ? null : (RadTreeNode)Node.Parent.Tag; } }
         public override string ToString() { return Text; }
@@ -296,6 +297,7 @@ namespace Telerik.WinControls.UI
             set { tree.SelectedNode = value == null ? null : value.Node; }
         }
         public bool ShowLines { get { return tree.ShowLines; } set { tree.ShowLines = value; } }
+        public bool CheckBoxes { get { return tree.CheckBoxes; } set { tree.CheckBoxes = value; } }
         public bool AutoCheckChildNodes { get; set; }
         public bool TriStateMode { get; set; }
 

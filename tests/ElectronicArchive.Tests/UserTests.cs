@@ -1,0 +1,114 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElectronicArchive.Entity;
+using ElectronicArchive.PL;
+using ElectronicArchive.PL.DefinitionBase;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace ElectronicArchive.Tests
+{
+    // frmMain's user group: frmDfbNewUser, frmDfbVisibleAccess (with frmLovShow), read at login.
+    public class UserTests
+    {
+        static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString(); }
+        static Control Find(Form f, string name) { return f.Controls.Find(name, true)[0]; }
+        static void Click(Form f, string name) { ((RadButton)Find(f, name)).PerformClick(); }
+
+        static IEnumerable<RadTreeNode> Nodes(RadTreeNodeCollection nodes)
+        {
+            return nodes.SelectMany(n => new[] { n }.Concat(Nodes(n.Nodes)));
+        }
+
+        static List<string> NewUser(string StrUser, string StrPassword)
+        {
+            return Modal.Run(() => new frmDfbNewUser().ShowDialog(), f =>
+            {
+                Find(f, "txtUsername").Text = StrUser;
+                Find(f, "txtPassword").Text = StrPassword;
+                Click(f, "btnSave");
+                if (f.Visible) f.Close();
+            });
+        }
+
+        static List<string> Login(string StrUser, string StrPassword)
+        {
+            frmLogin.UsernameLogin = string.Empty;
+            return Modal.Run(() => new frmLogin().ShowDialog(), f =>
+            {
+                Find(f, "txtUsername").Text = StrUser;
+                Find(f, "txtPassword").Text = StrPassword;
+                Click(f, "btnOk");
+                if (f.Visible) f.Close();
+            });
+        }
+
+        // frmDfbVisibleAccess with its user picked in frmLovShow (Enter on the user's row); then edit and save.
+        static void VisibleAccess(string StrUser, Action<Form> edit)
+        {
+            Modal.Run(() => new frmDfbVisibleAccess().ShowDialog(), f =>
+            {
+                if (f is frmLovShow)
+                {
+                    RadGridView rgv = (RadGridView)Find(f, "rgvLov");
+                    rgv.Rows.First(r => (string)r.Cells["Username"].Value == StrUser).IsCurrent = true;
+                    typeof(frmLovShow).GetMethod("rgv_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                        .Invoke(f, new object[] { rgv, new KeyEventArgs(Keys.Return) });
+                    return;
+                }
+                Click(f, "btnSelectUser");
+                Assert.Equal(StrUser, Find(f, "txtUsername").Text);
+                edit(f);
+                Click(f, "btnSave");
+                f.Close();
+            });
+        }
+
+        [Fact]
+        public void NewUser_CanLogIn_EmptyAndDuplicateNamesRefused()
+        {
+            TestDatabase.Use();
+            string StrUser = "NewUser" + Unique();
+            Assert.Contains("وارد کنید", NewUser(" ", "p1").Single());
+            Assert.Contains("ثبت شد", NewUser(StrUser, "p1").Single());
+
+            Assert.Empty(Login(StrUser, "p1"));
+            Assert.Equal(StrUser.ToLower(), frmLogin.UsernameLogin);
+
+            Assert.Contains("قبلا", NewUser(StrUser.ToLower(), "p2").Single());
+            using (ElectronicArchiveEntities ObjEntities = TestDatabase.Context())
+                Assert.Equal("p1", ObjEntities.tblUsers.Single(k => k.Username == frmLogin.UsernameLogin).Password);
+        }
+
+        [Fact]
+        public void VisibleAccess_RemovedRightIsGoneAtNextLogin()
+        {
+            string StrUser = "rights" + Unique();
+            using (ElectronicArchiveEntities ObjEntities = TestDatabase.Context())
+            {
+                ObjEntities.tblUsers.AddObject(new tblUser { Username = StrUser, Password = "p", IsActive = true });
+                foreach (int IntRight in new[] { 4, 402, 40201, 40202 })
+                    ObjEntities.tblUserRights.AddObject(new tblUserRight { Username = StrUser, Right_ID = IntRight });
+                ObjEntities.SaveChanges();
+            }
+            VisibleAccess(StrUser, f =>
+            {
+                List<RadTreeNode> ListNodes = Nodes(((RadTreeView)Find(f, "tvRights")).Nodes).ToList();
+                Assert.Equal(new[] { 4, 402, 40201, 40202 }, ListNodes.Where(n => n.Checked).Select(n => (int)n.Tag).OrderBy(k => k));
+                ListNodes.Single(n => (int)n.Tag == 40202).Checked = false;
+            });
+
+            Assert.Empty(Login(StrUser, "p"));
+            // frmMain.VisibleAccess's query.
+            using (ElectronicArchiveEntities ObjEntities = TestDatabase.Context())
+            {
+                List<tblUserRight> ObjUserRights = ObjEntities.tblUserRights.Where(k => k.Username == frmLogin.UsernameLogin).ToList();
+                Assert.True(ObjUserRights.Where(d => d.Right_ID == 40201).Any());
+                Assert.False(ObjUserRights.Where(d => d.Right_ID == 40202).Any());
+            }
+        }
+    }
+}
