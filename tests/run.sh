@@ -16,4 +16,6 @@ until (exec 3<>/dev/tcp/127.0.0.1/$EA_SQL_PORT) 2>/dev/null; do
 done
 runner=$(ls ~/.nuget/packages/xunit.runner.console/2.9.3/tools/net48/xunit.console.exe)
 cd tests/ElectronicArchive.Tests/bin/Debug/net48
-xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" ElectronicArchive.Tests.dll -noshadow "$@"
+# One class at a time: Mono's Windows Forms crashes when two threads make forms at once (seen: SIGSEGV
+# in XplatUIX11.GetAutoScaleSize), and Modal answers every modal form that is open.
+xvfb-run -a -s "-screen 0 1280x1024x24" mono "$runner" ElectronicArchive.Tests.dll -noshadow -parallel none "$@"

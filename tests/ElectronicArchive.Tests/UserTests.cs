@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using ElectronicArchive.Entity;
 using ElectronicArchive.PL;
 using ElectronicArchive.PL.DefinitionBase;
+using ElectronicArchive.PL.ShowDocuments;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -47,8 +48,10 @@ namespace ElectronicArchive.Tests
         }
 
         // frmDfbVisibleAccess with its user picked in frmLovShow (Enter on the user's row); then edit and save.
-        static void VisibleAccess(string StrUser, Action<Form> edit)
+        // Returns the user name the form shows. Asserts stay outside the handler, which runs in the dialog's loop.
+        static string VisibleAccess(string StrUser, Action<Form> edit)
         {
+            string StrShown = null;
             Modal.Run(() => new frmDfbVisibleAccess().ShowDialog(), f =>
             {
                 if (f is frmLovShow)
@@ -60,11 +63,12 @@ namespace ElectronicArchive.Tests
                     return;
                 }
                 Click(f, "btnSelectUser");
-                Assert.Equal(StrUser, Find(f, "txtUsername").Text);
+                StrShown = Find(f, "txtUsername").Text;
                 edit(f);
                 Click(f, "btnSave");
                 f.Close();
             });
+            return StrShown;
         }
 
         [Fact]
@@ -94,12 +98,14 @@ namespace ElectronicArchive.Tests
                     ObjEntities.tblUserRights.AddObject(new tblUserRight { Username = StrUser, Right_ID = IntRight });
                 ObjEntities.SaveChanges();
             }
-            VisibleAccess(StrUser, f =>
+            List<int> ListChecked = null;
+            Assert.Equal(StrUser, VisibleAccess(StrUser, f =>
             {
                 List<RadTreeNode> ListNodes = Nodes(((RadTreeView)Find(f, "tvRights")).Nodes).ToList();
-                Assert.Equal(new[] { 4, 402, 40201, 40202 }, ListNodes.Where(n => n.Checked).Select(n => (int)n.Tag).OrderBy(k => k));
+                ListChecked = ListNodes.Where(n => n.Checked).Select(n => (int)n.Tag).OrderBy(k => k).ToList();
                 ListNodes.Single(n => (int)n.Tag == 40202).Checked = false;
-            });
+            }));
+            Assert.Equal(new[] { 4, 402, 40201, 40202 }, ListChecked);
 
             Assert.Empty(Login(StrUser, "p"));
             // frmMain.VisibleAccess's query.
@@ -109,6 +115,45 @@ namespace ElectronicArchive.Tests
                 Assert.True(ObjUserRights.Where(d => d.Right_ID == 40201).Any());
                 Assert.False(ObjUserRights.Where(d => d.Right_ID == 40202).Any());
             }
+        }
+
+        [Fact]
+        public void VisibleAccess_SectionTakenAwayIsRefusedInSearchFile()
+        {
+            string StrUser = "parts" + Unique(), StrDossier = "10" + Unique();
+            int IntSection;
+            using (ElectronicArchiveEntities ObjEntities = TestDatabase.Context())
+            {
+                tblDfDossierDetail ObjSection = new tblDfDossierDetail { NameDetail = "part" + StrDossier, NameFolder = "part" + StrDossier };
+                ObjEntities.tblDfDossierDetails.AddObject(ObjSection);
+                ObjEntities.tblUsers.AddObject(new tblUser { Username = StrUser, Password = "p", IsActive = true });
+                ObjEntities.SaveChanges();
+                IntSection = ObjSection.IdDetail;
+                ObjEntities.tblAccessParts.AddObject(new tblAccessPart { Username = StrUser, AccessPart = IntSection });
+                ObjEntities.AddTotblFiles(new tblFile { ID = 1, NumDossier = StrDossier, NameFolder = StrDossier + IntSection, NumFile = StrDossier + IntSection + "001", NumFolder_tblDf = IntSection, Extension = ".jpg" });
+                ObjEntities.SaveChanges();
+            }
+            bool IsChecked = false;
+            VisibleAccess(StrUser, f =>
+            {
+                RadTreeNode ObjNode = ((RadTreeView)Find(f, "tvParts")).Nodes.Single(n => (int)n.Tag == IntSection);
+                IsChecked = ObjNode.Checked;
+                ObjNode.Checked = false;
+            });
+            Assert.True(IsChecked);
+
+            Assert.Empty(Login(StrUser, "p"));
+            // The setting's default: every region's dossiers may be searched.
+            BLL.cEntitiesConnectionString.MantagheID_ID = "10";
+            frmShdSearchFile ObjForm = new frmShdSearchFile();
+            ObjForm.Show();
+            Find(ObjForm, "txtDossierId").Text = StrDossier;
+            Assert.Empty(Modal.Run(() => Click(ObjForm, "btnSearch")));
+            RadGridView rgv = (RadGridView)Find(ObjForm, "rgv");
+            rgv.CurrentRow = rgv.Rows.Single();
+            MethodInfo ObjDoubleClick = typeof(frmShdSearchFile).GetMethod("rgv_CellDoubleClick", BindingFlags.NonPublic | BindingFlags.Instance);
+            Assert.Contains("اجازه دسترسی به  فایل های part" + StrDossier, Modal.Run(() => ObjDoubleClick.Invoke(ObjForm, new object[] { rgv, null })).Single());
+            ObjForm.Close();
         }
     }
 }

@@ -79,9 +79,9 @@ namespace ElectronicArchive.PL.DefinitionBase
             // 
             this.grpRights.Controls.Add(this.tvRights);
             this.grpRights.HeaderText = "سطح دسترسی";
-            this.grpRights.Location = new System.Drawing.Point(250, 50);
+            this.grpRights.Location = new System.Drawing.Point(196, 50);
             this.grpRights.Name = "grpRights";
-            this.grpRights.Size = new System.Drawing.Size(286, 360);
+            this.grpRights.Size = new System.Drawing.Size(340, 360);
             this.grpRights.TabIndex = 3;
             this.grpRights.Text = "سطح دسترسی";
             // 
@@ -98,7 +98,7 @@ namespace ElectronicArchive.PL.DefinitionBase
             this.grpParts.HeaderText = "بخش های پرونده";
             this.grpParts.Location = new System.Drawing.Point(12, 50);
             this.grpParts.Name = "grpParts";
-            this.grpParts.Size = new System.Drawing.Size(226, 360);
+            this.grpParts.Size = new System.Drawing.Size(172, 360);
             this.grpParts.TabIndex = 4;
             this.grpParts.Text = "بخش های پرونده";
             // 
