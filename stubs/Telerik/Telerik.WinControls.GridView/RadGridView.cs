@@ -211,7 +211,9 @@ namespace Telerik.WinControls.UI
             if (syncing || !grid.IsHandleCreated || index < 0 || index >= grid.RowCount) { ShowSelection(); return; }
             DataGridViewColumn first = grid.Columns.Cast<DataGridViewColumn>().Where(c => c.Visible).OrderBy(c => c.DisplayIndex).FirstOrDefault();
             syncing = true;
-            if (first != null && (grid.CurrentCell == null || grid.CurrentCell.RowIndex != index)) grid.CurrentCell = grid[first.Index, index];
+            // Mono's DataGridView, scrolling to the cell while its handle is created over many rows, can throw.
+            try { if (first != null && (grid.CurrentCell == null || grid.CurrentCell.RowIndex != index)) grid.CurrentCell = grid[first.Index, index]; }
+            catch (ArgumentOutOfRangeException) { }
             syncing = false;
             ShowSelection();
         }

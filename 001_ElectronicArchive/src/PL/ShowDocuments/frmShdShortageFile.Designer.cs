@@ -58,7 +58,6 @@ namespace ElectronicArchive.PL.ShowDocuments
             this.Name = "frmShdShortageFile";
             this.RightToLeftLayout = true;
             this.Text = "کسری فایل ها پرونده ها";
-            this.Load += new System.EventHandler(this.frmShdShortageFile_Load);
             ((System.ComponentModel.ISupportInitialize)(this.rgv.MasterTemplate)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rgv)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.rgb)).EndInit();

@@ -17,10 +17,6 @@ namespace ElectronicArchive.PL.ShowDocuments
         {
             InitializeComponent();
             LocalizationProvider<RadGridLocalizationProvider>.CurrentProvider = new PersianRGLP();
-        }
-
-        private void frmShdShortageFile_Load(object sender, EventArgs e)
-        {
             ObjcEasySQL.FunCommandType("Select d.NumDossier, s.NameDetail From (Select NumDossier From tblDossierDetail Where NumDossier Is Not Null"
                 + " Union Select NumDossier From tblFiles) d Cross Join tblDfDossierDetail s Where Not Exists (Select * From tblFiles f"
                 + " Where f.NumDossier = d.NumDossier And f.NumFolder_tblDf = s.IdDetail) Order By d.NumDossier, s.IdDetail", "tblFiles", rgv);
