@@ -34,6 +34,7 @@ namespace ElectronicArchive.PL
             this.numYear.Maximum = new decimal(new int[] { 1500, 0, 0, 0 });
             this.numYear.Minimum = new decimal(new int[] { 1300, 0, 0, 0 });
             this.numYear.Name = "numYear";
+            this.numYear.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.numYear.Size = new System.Drawing.Size(68, 21);
             this.numYear.TabIndex = 0;
             this.numYear.Value = new decimal(new int[] { 1300, 0, 0, 0 });
@@ -55,6 +56,7 @@ namespace ElectronicArchive.PL
             this.numDay.Maximum = new decimal(new int[] { 31, 0, 0, 0 });
             this.numDay.Minimum = new decimal(new int[] { 1, 0, 0, 0 });
             this.numDay.Name = "numDay";
+            this.numDay.RightToLeft = System.Windows.Forms.RightToLeft.No;
             this.numDay.Size = new System.Drawing.Size(68, 21);
             this.numDay.TabIndex = 2;
             this.numDay.Value = new decimal(new int[] { 1, 0, 0, 0 });

@@ -85,6 +85,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                 else
                     ObjNode.Parent.Nodes.Remove(ObjNode);
                 rgv.DataSource = null;
+                rgv.DataMember = "";
             }
             catch (Exception ex)
             {
