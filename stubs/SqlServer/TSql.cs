@@ -163,6 +163,7 @@ static class TSql
             bool call = i + 1 < t.Count && t[i + 1].Is("(");
             if (call && x.Is("scope_identity")) t[i] = new Tok(K.Word, "last_insert_rowid");
             else if (call && x.Is("isnull")) t[i] = new Tok(K.Word, "ifnull");
+            else if (call && x.Is("substring")) t[i] = new Tok(K.Word, "substr");
             else if (call && (x.Is("getdate") || x.Is("sysdatetime")) && i + 2 < t.Count && t[i + 2].Is(")"))
             {
                 t.RemoveRange(i, 3);
@@ -194,6 +195,10 @@ static class TSql
                 if (t[end - 1].Is("datetime") || t[end - 1].Is("datetime2") || t[end - 1].Is("date")) t[end - 1] = new Tok(K.Word, "TEXT");
             }
         }
+        // a + b where either side is text (a string literal or a substring, as Entity Framework writes
+        // String.Remove): a || b
+        for (int i = 1; i + 1 < t.Count; i++)
+            if (t[i].Is("+") && (IsText(t, i - 1, false) || IsText(t, i + 1, true))) t[i] = new Tok(K.Op, "||");
         // SET x -= e  (and +=): x = x - (e)
         for (int i = 1; i < t.Count; i++)
         {
@@ -212,6 +217,20 @@ static class TSql
             t.InsertRange(i + 1, new[] { target, new Tok(K.Op, op), new Tok(K.Op, "(") });
         }
         return t;
+    }
+
+    /// <summary>Whether the operand that ends at t[j] (or starts there, after) is a string literal or a substr call.</summary>
+    static bool IsText(List<Tok> t, int j, bool after)
+    {
+        if (t[j].Kind == K.Str) return true;
+        if (after) return t[j].Is("substr") && j + 1 < t.Count && t[j + 1].Is("(");
+        if (!t[j].Is(")")) return false;
+        for (int depth = 0; j >= 0; j--)
+        {
+            if (t[j].Is(")")) depth++;
+            else if (t[j].Is("(") && --depth == 0) return j > 0 && t[j - 1].Is("substr");
+        }
+        return false;
     }
 
     /// <summary>The SQL Server types of expression columns (MAX(x), CAST(... AS t), a subquery's alias), by their alias.</summary>

@@ -60,12 +60,12 @@ namespace ElectronicArchive.BLL
                     for (int intFile = 0; intFile < SingleFile.Length; intFile++)
                     {
                         FileAttributes FileAttribute = File.GetAttributes(@"" + SingleFile[intFile]);
-                        // A file is taken only when its attributes are exactly Hidden, System or
-                        // Archive on its own. Combined flags such as Archive|ReadOnly, or Normal,
-                        // leave the file out of both the copy and the size total.
+                        // A file is taken only when its attributes are exactly Hidden, System,
+                        // Archive or Normal (Mono reports a plain file as Normal). Combined flags
+                        // such as Archive|ReadOnly leave the file out of both the copy and the size total.
                         if (FileAttribute == FileAttributes.Hidden |
                             FileAttribute == FileAttributes.System |
-                            FileAttribute == FileAttributes.Archive)
+                            FileAttribute == FileAttributes.Archive | FileAttribute == FileAttributes.Normal)
                         {
                             filename = Path.GetFileName(SingleFile[intFile]);
                             FileInfo fi = new System.IO.FileInfo(@"" + SingleFile[intFile]);
@@ -99,7 +99,7 @@ namespace ElectronicArchive.BLL
                     {
                         // Keeps the leading backslash of the last path segment. The section lookup
                         // strips it.
-                        foldername = AllFolders[intFolder].Substring(AllFolders[intFolder].LastIndexOf('\\'));
+                        foldername = AllFolders[intFolder].Substring(AllFolders[intFolder].LastIndexOf(Path.DirectorySeparatorChar));
                         copyfolder(AllFolders[intFolder], StrDestination + foldername);
                         
                     }
@@ -132,7 +132,7 @@ namespace ElectronicArchive.BLL
                         FileAttributes FileAttribute = File.GetAttributes(@"" + SingleFile[intFile]);
                         if (FileAttribute == FileAttributes.Hidden |
                             FileAttribute == FileAttributes.System |
-                            FileAttribute == FileAttributes.Archive)
+                            FileAttribute == FileAttributes.Archive | FileAttribute == FileAttributes.Normal)
                         {
                             filename = Path.GetFileName(SingleFile[intFile]);
                             FileInfo fi = new System.IO.FileInfo(@"" + SingleFile[intFile]);
@@ -155,7 +155,7 @@ namespace ElectronicArchive.BLL
                 {
                     for (int intFolder = 0; intFolder < AllFolders.Length; intFolder++)
                     {
-                        foldername = AllFolders[intFolder].Substring(AllFolders[intFolder].LastIndexOf('\\'));
+                        foldername = AllFolders[intFolder].Substring(AllFolders[intFolder].LastIndexOf(Path.DirectorySeparatorChar));
                         copyfolderdr(AllFolders[intFolder], StrDestination + foldername);
                     }
                 }
@@ -183,7 +183,7 @@ namespace ElectronicArchive.BLL
                         FileAttributes FileAttribute = File.GetAttributes(@"" + SingleFile[intFile]);
                         if (FileAttribute == FileAttributes.Hidden |
                             FileAttribute == FileAttributes.System |
-                            FileAttribute == FileAttributes.Archive)
+                            FileAttribute == FileAttributes.Archive | FileAttribute == FileAttributes.Normal)
                         {
                             filename = Path.GetFileName(SingleFile[intFile]);
                             FileInfo fi = new System.IO.FileInfo(@"" + SingleFile[intFile]);
@@ -207,7 +207,7 @@ namespace ElectronicArchive.BLL
                     for (int intFolder = 0; intFolder < AllFolders.Length; intFolder++)
                     {
 
-                        foldername = AllFolders[intFolder].Substring(AllFolders[intFolder].LastIndexOf('\\'));
+                        foldername = AllFolders[intFolder].Substring(AllFolders[intFolder].LastIndexOf(Path.DirectorySeparatorChar));
                         copyfolder(AllFolders[intFolder], StrDestination + foldername);
                     }
                 }
@@ -236,7 +236,7 @@ namespace ElectronicArchive.BLL
                         FileAttributes FileAttribute = File.GetAttributes(@"" + SingleFile[intFile]);
                         if (FileAttribute == FileAttributes.Hidden |
                             FileAttribute == FileAttributes.System |
-                            FileAttribute == FileAttributes.Archive)
+                            FileAttribute == FileAttributes.Archive | FileAttribute == FileAttributes.Normal)
                         {
                             filename = Path.GetFileName(SingleFile[intFile]);
                             FileInfo fi = new System.IO.FileInfo(@"" + SingleFile[intFile]);
@@ -258,7 +258,7 @@ namespace ElectronicArchive.BLL
                     for (int intFolder = 0; intFolder < AllFolders.Length; intFolder++)
                     {
 
-                        foldername = AllFolders[intFolder].Substring(AllFolders[intFolder].LastIndexOf('\\'));
+                        foldername = AllFolders[intFolder].Substring(AllFolders[intFolder].LastIndexOf(Path.DirectorySeparatorChar));
                         copyfolderdr(AllFolders[intFolder], StrDestination + foldername);
                     }
                 }
@@ -287,12 +287,12 @@ namespace ElectronicArchive.BLL
                   {
                       // Last path segment as the dossier number, for example "D:\Scan\1402" gives
                       // "1402".
-                      NumDossier = (MainFolders[i].Substring(MainFolders[i].LastIndexOf('\\'))).Remove(0, 1);
+                      NumDossier = (MainFolders[i].Substring(MainFolders[i].LastIndexOf(Path.DirectorySeparatorChar))).Remove(0, 1);
                             copyMainfolder(MainFolders[i], frmIndMyFile.StrDestination);
                   }
           }
          else if(StrFileCopy=="one"){
-             NumDossier = (frmIndMyFile.StrSource.Substring(frmIndMyFile.StrSource.LastIndexOf('\\'))).Remove(0, 1); ;
+             NumDossier = (frmIndMyFile.StrSource.Substring(frmIndMyFile.StrSource.LastIndexOf(Path.DirectorySeparatorChar))).Remove(0, 1); ;
             copyfolder(frmIndMyFile.StrSource, frmIndMyFile.StrDestination);
          }
          else
@@ -301,7 +301,7 @@ namespace ElectronicArchive.BLL
 
              for (int i = 0; i < MainFolders.Length; i++)
              {
-                     NumDossier = (MainFolders[i].Substring(MainFolders[i].LastIndexOf('\\'))).Remove(0, 1);
+                     NumDossier = (MainFolders[i].Substring(MainFolders[i].LastIndexOf(Path.DirectorySeparatorChar))).Remove(0, 1);
                      copydrfolder(MainFolders[i], frmIndMyFile.StrDestination);
              }
          
@@ -322,7 +322,7 @@ namespace ElectronicArchive.BLL
                 FileAttributes FileAttribute2 = File.GetAttributes(@"" + file);
                 if (FileAttribute2 == FileAttributes.Hidden |
                         FileAttribute2 == FileAttributes.System |
-                        FileAttribute2 == FileAttributes.Archive)
+                        FileAttribute2 == FileAttributes.Archive | FileAttribute2 == FileAttributes.Normal)
 
                     SizeAll=SizeAll+fi.Length;
             }
