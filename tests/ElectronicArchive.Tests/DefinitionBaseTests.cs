@@ -1,0 +1,181 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Data.SqlClient;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using ElectronicArchive.BLL;
+using ElectronicArchive.Entity;
+using ElectronicArchive.PL;
+using ElectronicArchive.PL.DefinitionBase;
+using Telerik.WinControls.UI;
+using Xunit;
+
+namespace ElectronicArchive.Tests
+{
+    // The Definitions tab's forms, opened as frmMain opens them.
+    public class DefinitionBaseTests
+    {
+        static string Unique()
+        {
+            return Guid.NewGuid().ToString("N").Substring(0, 8);
+        }
+
+        static T Find<T>(Control form, string name) where T : Control
+        {
+            return (T)form.Controls.Find(name, true)[0];
+        }
+
+        static void Click(Control form, string name)
+        {
+            Find<RadButton>(form, name).PerformClick();
+        }
+
+        /// <summary>Makes the grid's row with the item the user clicks current and raises the form's click handler.</summary>
+        static void ClickRow(Form form, string grid, Func<GridViewRowInfo, bool> which)
+        {
+            RadGridView rgv = Find<RadGridView>(form, grid);
+            GridViewRowInfo row = rgv.Rows.First(which);
+            rgv.CurrentRow = row;
+            form.GetType().GetMethod(grid + "_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { rgv, new GridViewCellEventArgs(row, rgv.Columns[0]) });
+        }
+
+        static DataTable Select(string StrSql)
+        {
+            DataTable ObjTable = new DataTable();
+            using (SqlConnection ObjConnection = new SqlConnection(cEntitiesConnectionString.getConnectionString()))
+                new SqlDataAdapter(StrSql, ObjConnection).Fill(ObjTable);
+            return ObjTable;
+        }
+
+        // btnDftDetailDossier_Click: a new section is found again by its folder name, as the import
+        // looks it up; an empty name and a folder name that another section has are refused.
+        [Fact]
+        public void DetailDossier_AddsASectionTheImportFindsByFolder()
+        {
+            TestDatabase.Use();
+            string StrFolder = "f" + Unique();
+            List<string> ObjMessages = Modal.Run(() => new frmDfbDetailDossier().ShowDialog(), f =>
+            {
+                Find<Control>(f, "txtNameDetail").Text = "بخش " + StrFolder;
+                Find<Control>(f, "txtNameFolder").Text = StrFolder;
+                Click(f, "btnNew");
+                Click(f, "btnNew");
+                Find<Control>(f, "txtNameDetail").Text = "";
+                Click(f, "btnNew");
+                f.Close();
+            });
+            Assert.Equal(3, ObjMessages.Count);
+            Assert.Contains("ثبت شد", ObjMessages[0]);
+            Assert.Contains("بخش دیگری", ObjMessages[1]);
+            Assert.Contains("وارد کنید", ObjMessages[2]);
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+            {
+                tblDfDossierDetail ObjDetail = (from K in ObjEntity.tblDfDossierDetails where K.NameFolder == StrFolder select K).First();
+                Assert.Equal("بخش " + StrFolder, ObjDetail.NameDetail);
+                Assert.True(ObjDetail.IdDetail >= 10);
+            }
+        }
+
+        // frmDfbDefinedBriefs_Click: a table and a combo column, read back by frmRowInsert's query;
+        // the combo column gets its lookup table (IDCell, TextCell), as frmSelectComboinsert reads it.
+        [Fact]
+        public void DefinitionColumns_ColumnIsReadByTheRowEditorsQuery()
+        {
+            TestDatabase.Use();
+            string StrTable = "tbl" + Unique(), StrColumn = "col" + Unique();
+            List<string> ObjMessages = Modal.Run(() => new frmDfbDefinitionColumns().ShowDialog(), f =>
+            {
+                Find<Control>(f, "txtTableName").Text = StrTable;
+                Find<Control>(f, "txtTableCaption").Text = "جدول آزمایش";
+                Click(f, "btnNewTable");
+                ClickRow(f, "rgvTable", r => ((tblDossierTable)r.DataBoundItem).Name == StrTable);
+                Find<Control>(f, "txtColumnName").Text = StrColumn;
+                Find<Control>(f, "txtColumnCaption").Text = "نوع کاربری";
+                Find<ComboBox>(f, "cmbTypeField").SelectedIndex = 1;
+                Find<ComboBox>(f, "cmbReadField").SelectedIndex = 1;
+                Click(f, "btnNewColumn");
+                f.Close();
+            });
+            Assert.Equal(new[] { "ثبت شد", "ثبت شد" }, ObjMessages);
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+            {
+                string StrTableName = StrColumn;
+                List<tblDossierMapping> Lstobj = ObjEntity.tblDossierMappings.Where(k => k.Name == StrTableName).ToList();
+                Assert.Equal("c", Lstobj.ElementAt(0).TypeField);
+                Assert.Equal("r", Lstobj.ElementAt(0).ReadField);
+                Assert.Equal(StrTable, Lstobj.ElementAt(0).Name_DossierTable);
+                Assert.Equal(StrColumn, ObjEntity.tblCombs.Single(k => k.Name == StrTableName).ColumnMapping);
+            }
+            DataTable ObjLookup = Select("Select * from [" + StrColumn + "]");
+            Assert.Equal(new[] { "IDCell", "TextCell" }, ObjLookup.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
+        }
+
+        // radButtonElement4_Click: a row added to a lookup table is there for the combo picker.
+        [Fact]
+        public void DefinitionCombo_AddsALookupRow()
+        {
+            TestDatabase.Use();
+            string StrName = "cmb" + Unique();
+            new cEasySQL().FunCommandType("CREATE TABLE [" + StrName + "] (IDCell int IDENTITY(1,1) NOT NULL PRIMARY KEY, TextCell nvarchar(255) NULL)");
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+            {
+                ObjEntity.tblCombs.AddObject(new tblComb { TableMapping = "tblAudit", ColumnMapping = StrName, Name = StrName });
+                ObjEntity.SaveChanges();
+            }
+            int IntRows = 0;
+            List<string> ObjMessages = Modal.Run(() => new frmDefinitionCombo().ShowDialog(), f =>
+            {
+                Find<ComboBox>(f, "cmbTable").SelectedValue = StrName;
+                Find<Control>(f, "txtTextCell").Text = "مسکونی";
+                Click(f, "btnNew");
+                IntRows = Find<RadGridView>(f, "rgv").Rows.Count;
+                f.Close();
+            });
+            Assert.Equal(new[] { "ثبت شد" }, ObjMessages);
+            Assert.Equal(1, IntRows);
+            Assert.Equal("مسکونی", Select("Select * from [" + StrName + "]").Rows[0]["TextCell"]);
+        }
+
+        // btnDfbDossierLocation_Click: a field placed on the first page is saved for the user, drawn
+        // again, and cleared with the user's other places.
+        [Fact]
+        public void DossierLocation_SavesAFieldPlaceAndClearsIt()
+        {
+            string StrUser = "u" + Unique(), StrTable = "tbl" + Unique(), StrColumn = "col" + Unique();
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+            {
+                ObjEntity.tblUsers.AddObject(new tblUser { Username = StrUser, Password = "p", IsActive = true });
+                ObjEntity.tblDossierTables.AddObject(new tblDossierTable { Name = StrTable, Caption = "خلاصه" });
+                ObjEntity.tblDossierMappings.AddObject(new tblDossierMapping { Name = StrColumn, Caption = "نام مالک", Name_DossierTable = StrTable });
+                ObjEntity.SaveChanges();
+            }
+            frmLogin.UsernameLogin = StrUser;
+            Form ObjMain = new Form { IsMdiContainer = true };
+            ObjMain.Show();
+            frmDfbDossierLocation ObjForm = new frmDfbDossierLocation() { MdiParent = ObjMain };
+            ObjForm.Show();
+            RadGridView rgv = Find<RadGridView>(ObjForm, "rgv");
+            rgv.CurrentRow = rgv.Rows.First(r => (string)r.Cells["ColumnName"].Value == StrColumn);
+            Control Page1 = Find<Control>(ObjForm, "Page1");
+            typeof(frmDfbDossierLocation).GetMethod("rpwPage1_MouseClick", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ObjForm, new object[] { Page1, new MouseEventArgs(MouseButtons.Left, 1, 40, 60, 0) });
+            Assert.Equal(new[] { "ثبت شد" }, Modal.Run(() => Click(ObjForm, "btnOk")));
+
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+            {
+                tblDossierLocation ObjPlace = ObjEntity.tblDossierLocations.Single(k => k.Username == StrUser);
+                Assert.Equal(new object[] { "Page1", StrTable, StrColumn, 40, 60, 300, 30, 0 },
+                    new object[] { ObjPlace.PageName, ObjPlace.TableName, ObjPlace.ColumnName, ObjPlace.LocationX, ObjPlace.LocationY, ObjPlace.SizeX, ObjPlace.SizeY, ObjPlace.IdentPage });
+            }
+            Assert.Contains(Page1.Controls.OfType<TextBox>(), t => t.Text == "نام مالک");
+
+            Assert.Equal(new[] { "پاک شد" }, Modal.Run(() => Click(ObjForm, "btnClearThisUser")));
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+                Assert.False(ObjEntity.tblDossierLocations.Where(k => k.Username == StrUser).ToList().Any());
+            Assert.Empty(Page1.Controls.OfType<TextBox>());
+            ObjMain.Close();
+        }
+    }
+}
