@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Drawing;
 using System.Data.SqlClient;
+using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -9,6 +11,7 @@ using ElectronicArchive.BLL;
 using ElectronicArchive.Entity;
 using ElectronicArchive.PL;
 using ElectronicArchive.PL.DefinitionBase;
+using ElectronicArchive.PL.ShowDocuments;
 using Telerik.WinControls.UI;
 using Xunit;
 
@@ -41,6 +44,19 @@ namespace ElectronicArchive.Tests
             form.GetType().GetMethod(grid + "_CellClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(form, new object[] { rgv, new GridViewCellEventArgs(row, rgv.Columns[0]) });
         }
 
+        /// <summary>Modal.Run, where an exception in the handler fails the test rather than the run.</summary>
+        static List<string> Run(Action action, Action<Form> handler)
+        {
+            Exception ObjError = null;
+            List<string> ObjMessages = Modal.Run(action, f =>
+            {
+                try { handler(f); }
+                catch (Exception ex) { ObjError = ObjError ?? ex; f.Close(); }
+            });
+            if (ObjError != null) throw ObjError;
+            return ObjMessages;
+        }
+
         static DataTable Select(string StrSql)
         {
             DataTable ObjTable = new DataTable();
@@ -56,7 +72,7 @@ namespace ElectronicArchive.Tests
         {
             TestDatabase.Use();
             string StrFolder = "f" + Unique();
-            List<string> ObjMessages = Modal.Run(() => new frmDfbDetailDossier().ShowDialog(), f =>
+            List<string> ObjMessages = Run(() => new frmDfbDetailDossier().ShowDialog(), f =>
             {
                 Find<Control>(f, "txtNameDetail").Text = "بخش " + StrFolder;
                 Find<Control>(f, "txtNameFolder").Text = StrFolder;
@@ -85,7 +101,7 @@ namespace ElectronicArchive.Tests
         {
             TestDatabase.Use();
             string StrTable = "tbl" + Unique(), StrColumn = "col" + Unique();
-            List<string> ObjMessages = Modal.Run(() => new frmDfbDefinitionColumns().ShowDialog(), f =>
+            List<string> ObjMessages = Run(() => new frmDfbDefinitionColumns().ShowDialog(), f =>
             {
                 Find<Control>(f, "txtTableName").Text = StrTable;
                 Find<Control>(f, "txtTableCaption").Text = "جدول آزمایش";
@@ -125,7 +141,7 @@ namespace ElectronicArchive.Tests
                 ObjEntity.SaveChanges();
             }
             int IntRows = 0;
-            List<string> ObjMessages = Modal.Run(() => new frmDefinitionCombo().ShowDialog(), f =>
+            List<string> ObjMessages = Run(() => new frmDefinitionCombo().ShowDialog(), f =>
             {
                 Find<ComboBox>(f, "cmbTable").SelectedValue = StrName;
                 Find<Control>(f, "txtTextCell").Text = "مسکونی";
@@ -176,6 +192,121 @@ namespace ElectronicArchive.Tests
                 Assert.False(ObjEntity.tblDossierLocations.Where(k => k.Username == StrUser).ToList().Any());
             Assert.Empty(Page1.Controls.OfType<TextBox>());
             ObjMain.Close();
+        }
+
+        /// <summary>
+        /// A dossier with two imported files in a new section (NameFolder dossier + section, as the
+        /// import lays them out) and a second new section; the files lie in a new archive folder.
+        /// </summary>
+        static tblFile[] Dossier(out tblDfDossierDetail ObjTo)
+        {
+            cEntitiesConnectionString.ArchiveFileAddress = Path.Combine(Path.GetTempPath(), "ea-move-" + Unique());
+            // btnTo and btnBack show WinPage.Png from beside the program; under the test runner that is the runner's folder.
+            string StrPage = Path.Combine(Application.StartupPath, "WinPage.Png");
+            if (!File.Exists(StrPage)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPage.Png"), StrPage);
+            string StrDossier = (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+            {
+                tblDfDossierDetail ObjFrom = new tblDfDossierDetail { NameDetail = "از " + StrDossier, NameFolder = "a" + Unique() };
+                ObjTo = new tblDfDossierDetail { NameDetail = "به " + StrDossier, NameFolder = "b" + Unique() };
+                ObjEntity.tblDfDossierDetails.AddObject(ObjFrom);
+                ObjEntity.tblDfDossierDetails.AddObject(ObjTo);
+                ObjEntity.SaveChanges();
+                string StrFolder = StrDossier + ObjFrom.IdDetail;
+                tblFile[] ObjFiles = new[] { "001", "002" }.Select(n => new tblFile { ID = 1, NumDossier = StrDossier, NameFolder = StrFolder,
+                    NumFile = StrFolder + n, NumFolder_tblDf = ObjFrom.IdDetail, Extension = ".png" }).ToArray();
+                Directory.CreateDirectory(Path.Combine(cEntitiesConnectionString.ArchiveFileAddress, StrDossier, StrFolder));
+                foreach (tblFile ObjFile in ObjFiles)
+                {
+                    ObjEntity.AddTotblFiles(ObjFile);
+                    using (Bitmap ObjPage = new Bitmap(20, 30)) ObjPage.Save(FilePath(ObjFile, ObjFile.NameFolder));
+                }
+                ObjEntity.SaveChanges();
+                return ObjFiles;
+            }
+        }
+
+        static string FilePath(tblFile ObjFile, string StrFolder)
+        {
+            return Path.Combine(cEntitiesConnectionString.ArchiveFileAddress, ObjFile.NumDossier, StrFolder, ObjFile.NumFile + ObjFile.Extension);
+        }
+
+        /// <summary>Loads the dossier's files of the file's section (and of ObjTo's) as btnArrang does.</summary>
+        static void Arrange(Form f, tblFile ObjFile, tblDfDossierDetail ObjTo)
+        {
+            Find<ComboBox>(f, "cmbDossier1").SelectedValue = ObjFile.NumFolder_tblDf;
+            Find<ComboBox>(f, "cmbDossier2").SelectedValue = ObjTo.IdDetail;
+            Find<Control>(f, "txtNumDossier").Text = ObjFile.NumDossier;
+            Click(f, "btnArrang");
+        }
+
+        // btnArrange_Click / radButtonElement3_Click: the second file moved up and saved takes the
+        // first one's number, and the first the second's.
+        [Fact]
+        public void Move_FileMovedUpSavesTheNewOrder()
+        {
+            tblDfDossierDetail ObjTo;
+            tblFile[] ObjFiles = Dossier(out ObjTo);
+            int IntRows = 0;
+            List<string> ObjMessages = Run(() => new frmDfbMove().ShowDialog(), f =>
+            {
+                Arrange(f, ObjFiles[0], ObjTo);
+                RadGridView rgv1 = Find<RadGridView>(f, "rgv1");
+                IntRows = rgv1.Rows.Count;
+                rgv1.CurrentRow = rgv1.Rows.First(r => (int)r.Cells["Iden"].Value == ObjFiles[1].Iden);
+                Click(f, "btnUp");
+                Click(f, "btnOk");
+                f.Close();
+            });
+            Assert.Equal(2, IntRows);
+            Assert.Equal(new[] { "اطلاعات ثبت شد" }, ObjMessages);
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+            {
+                int IntFirst = ObjFiles[0].Iden, IntSecond = ObjFiles[1].Iden;
+                Assert.Equal(ObjFiles[0].NumFile, ObjEntity.tblFiles.Single(k => k.Iden == IntSecond).NumFile);
+                Assert.Equal(ObjFiles[1].NumFile, ObjEntity.tblFiles.Single(k => k.Iden == IntFirst).NumFile);
+            }
+        }
+
+        // The same form: a file previewed, enlarged, and moved to the other section moves on disk
+        // into that section's folder, and its record follows.
+        [Fact]
+        public void Move_FileMovedToAnotherSectionMovesOnDisk()
+        {
+            tblDfDossierDetail ObjTo;
+            tblFile[] ObjFiles = Dossier(out ObjTo);
+            bool Previewed = false;
+            string StrFullScreen = null;
+            int IntMoved = 0;
+            List<string> ObjMessages = Run(() => new frmDfbMove().ShowDialog(), f =>
+            {
+                if (f is frmShdFullScreen)
+                {
+                    StrFullScreen = frmShdSearchFile.PathImage;
+                    f.Close();
+                    return;
+                }
+                Arrange(f, ObjFiles[0], ObjTo);
+                ClickRow(f, "rgv1", r => (int)r.Cells["Iden"].Value == ObjFiles[0].Iden);
+                Previewed = Find<PictureBox>(f, "pictureBox1").Image != null;
+                Click(f, "btnMax");
+                Click(f, "btnTo");
+                IntMoved = Find<RadGridView>(f, "rgv2").Rows.Count;
+                f.Close();
+            });
+            Assert.True(Previewed);
+            Assert.EndsWith(ObjFiles[0].NumFile + ".png", StrFullScreen);
+            Assert.Equal(new[] { "جایجایی با موفقیت انجام شد" }, ObjMessages);
+            Assert.Equal(1, IntMoved);
+            Assert.True(File.Exists(FilePath(ObjFiles[0], ObjTo.NameFolder)));
+            Assert.False(File.Exists(FilePath(ObjFiles[0], ObjFiles[0].NameFolder)));
+            using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
+            {
+                int IntIden = ObjFiles[0].Iden;
+                tblFile ObjMoved = ObjEntity.tblFiles.Single(k => k.Iden == IntIden);
+                Assert.Equal(ObjTo.IdDetail, ObjMoved.NumFolder_tblDf);
+                Assert.Equal(ObjTo.NameFolder, ObjMoved.NameFolder);
+            }
         }
     }
 }

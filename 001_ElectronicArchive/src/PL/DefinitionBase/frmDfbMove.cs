@@ -41,6 +41,8 @@ namespace ElectronicArchive.PL.DefinitionBase
             InitializeComponent();
             this.SubscribeForGridEvents(this.rgv1);
             this.SubscribeForGridEvents(this.rgv2);
+            this.PrepareGrid(this.rgv1);
+            this.PrepareGrid(this.rgv2);
             this.rgv1.SelectionChanged += new EventHandler(this.rgv1_SelectionChanged);
             rgv1.RightToLeft = RightToLeft.Yes;
 
@@ -200,11 +202,6 @@ namespace ElectronicArchive.PL.DefinitionBase
             priceColumn.Width = 90;
             priceColumn.FormatString = "{0:c}";
 
-            grid.Columns.Add(imageColumn);
-            grid.Columns.Add(nameColumn);
-            grid.Columns.Add(countryColumn);
-            grid.Columns.Add(priceColumn);
-
             grid.TableElement.RowHeight = 50;
             grid.MasterTemplate.AllowRowReorder = true;
             grid.ReadOnly = true;
@@ -271,12 +268,9 @@ namespace ElectronicArchive.PL.DefinitionBase
         //Copy the data from one row to another.
         private void InitializeRow(GridViewRowInfo destRow, GridViewRowInfo sourceRow)
         {
-            // Both rows need columns named Image, Name, Country and Price, because cells are
-            // looked up by those names.
-            destRow.Cells["Image"].Value = sourceRow.Cells["Image"].Value;
-            destRow.Cells["Name"].Value = sourceRow.Cells["Name"].Value;
-            destRow.Cells["Country"].Value = sourceRow.Cells["Country"].Value;
-            destRow.Cells["Price"].Value = sourceRow.Cells["Price"].Value;
+            // Cells are copied by position: both grids list the columns of tblFile.
+            for (int i = 0; i < sourceRow.Cells.Count; i++)
+                destRow.Cells[i].Value = sourceRow.Cells[i].Value;
         }
 
         /// <summary>
@@ -447,7 +441,7 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         private void btnTo_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\WinPage.Png");
+            pictureBox1.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar + "WinPage.Png");
             int cmd2a = (int)cmbDossier2.SelectedValue;
             // The NameFolder of the chosen target detail becomes the directory name under the
             // dossier folder.
@@ -485,7 +479,7 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         private void btnBack_Click(object sender, EventArgs e)
         {
-            pictureBox1.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + "\\WinPage.Png");
+            pictureBox1.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar + "WinPage.Png");
             // This mirrors btnTo in the other direction: the row selected in rgv2 moves to the
             // folder chosen in cmbDossier1.
             int cmd2a = (int)cmbDossier1.SelectedValue;
