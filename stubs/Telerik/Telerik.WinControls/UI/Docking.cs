@@ -153,6 +153,8 @@ namespace Telerik.WinControls.UI.Docking
             {
                 var child = e.Control as Form;
                 if (child == null || !AutoDetectMdiChildren) return;
+                // A document fills its tab; a maximized MDI child is shown at once, before it can be moved.
+                child.WindowState = FormWindowState.Normal;
                 pending.Add(child);
                 if (IsHandleCreated) BeginInvoke((Action)TakePending);
             };
