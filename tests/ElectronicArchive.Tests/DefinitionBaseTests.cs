@@ -204,7 +204,7 @@ namespace ElectronicArchive.Tests
             // btnTo and btnBack show WinPage.Png from beside the program; under the test runner that is the runner's folder.
             string StrPage = Path.Combine(Application.StartupPath, "WinPage.Png");
             if (!File.Exists(StrPage)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPage.Png"), StrPage);
-            string StrDossier = (DateTime.Now.Ticks % 100000000).ToString("00000000");
+            string StrDossier = (10000000 + DateTime.Now.Ticks % 90000000).ToString();
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {
                 tblDfDossierDetail ObjFrom = new tblDfDossierDetail { NameDetail = "از " + StrDossier, NameFolder = "a" + Unique() };
