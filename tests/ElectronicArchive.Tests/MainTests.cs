@@ -25,14 +25,14 @@ namespace ElectronicArchive.Tests
             "GroupDefinationBase", "btnDfbCompany", "btnDftDetailDossier", "btnDfbDefinedBriefs", "btnDfbDossierLocation",
             "btnDfbAddressPaper", "btnDfbArrange" };
 
-        static RadElement Element(frmMain f, string name)
+        internal static RadElement Element(frmMain f, string name)
         {
             return (RadElement)typeof(frmMain).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(f);
         }
 
         // As Program.Main: the user has logged in, Application.Run shows frmMain (on a thread of its
         // own, since closing it exits the application's loop); check runs once it is shown, then it closes.
-        static void RunMain(string user, Action<frmMain, frmMain> check)
+        internal static void RunMain(string user, Action<frmMain, frmMain> check)
         {
             ExceptionDispatchInfo error = null;
             // An exception in the window's messages fails the test instead of showing a dialog.

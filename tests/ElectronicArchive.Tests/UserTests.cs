@@ -8,6 +8,7 @@ using ElectronicArchive.PL;
 using ElectronicArchive.PL.DefinitionBase;
 using ElectronicArchive.PL.ShowDocuments;
 using Telerik.WinControls.UI;
+using Telerik.WinControls;
 using Xunit;
 
 namespace ElectronicArchive.Tests
@@ -108,13 +109,11 @@ namespace ElectronicArchive.Tests
             Assert.Equal(new[] { 4, 402, 40201, 40202 }, ListChecked);
 
             Assert.Empty(Login(StrUser, "p"));
-            // frmMain.VisibleAccess's query.
-            using (ElectronicArchiveEntities ObjEntities = TestDatabase.Context())
+            MainTests.RunMain(frmLogin.UsernameLogin, (f, designer) =>
             {
-                List<tblUserRight> ObjUserRights = ObjEntities.tblUserRights.Where(k => k.Username == frmLogin.UsernameLogin).ToList();
-                Assert.True(ObjUserRights.Where(d => d.Right_ID == 40201).Any());
-                Assert.False(ObjUserRights.Where(d => d.Right_ID == 40202).Any());
-            }
+                Assert.Equal(ElementVisibility.Visible, MainTests.Element(f, "btnDfbCompany").Visibility);
+                Assert.Equal(ElementVisibility.Collapsed, MainTests.Element(f, "btnDftDetailDossier").Visibility);
+            });
         }
 
         [Fact]
