@@ -112,9 +112,17 @@ namespace ElectronicArchive.Tests
                 Find<ComboBox>(f, "cmbTypeField").SelectedIndex = 1;
                 Find<ComboBox>(f, "cmbReadField").SelectedIndex = 1;
                 Click(f, "btnNewColumn");
+                // A rename whose lookup table cannot be made is refused, and the next save leaves it out.
+                ClickRow(f, "rgvColumn", r => ((tblDossierMapping)r.DataBoundItem).Name == StrColumn);
+                Find<Control>(f, "txtColumnName").Text = "tblUsers";
+                Click(f, "btnEditColumn");
+                Find<Control>(f, "txtColumnName").Text = StrColumn + "b";
+                Find<ComboBox>(f, "cmbTypeField").SelectedIndex = 0;
+                Click(f, "btnNewColumn");
                 f.Close();
             });
-            Assert.Equal(new[] { "ثبت شد", "ثبت شد" }, ObjMessages);
+            Assert.Equal(4, ObjMessages.Count);
+            Assert.Equal(new[] { "ثبت شد", "ثبت شد", "ثبت شد" }, ObjMessages.Where((m, i) => i != 2));
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {
                 string StrTableName = StrColumn;

@@ -87,7 +87,8 @@ namespace ElectronicArchive.Tests
         [Fact]
         public void frmDfbAddressPaper_StoresTheFolderForNowAndLater()
         {
-            string StrOld = new Settings().ArchiveFileAddress;
+            TestDatabase.Use();
+            string StrOld = new Settings().ArchiveFileAddress, StrOldName = new Settings().CompanyName;
             string StrFolder = Path.Combine(Path.GetTempPath(), "ea-archive-" + Guid.NewGuid().ToString("N"));
             try
             {
@@ -100,11 +101,20 @@ namespace ElectronicArchive.Tests
                 Assert.Equal(DialogResult.OK, Result);
                 Assert.Equal(StrFolder, cEntitiesConnectionString.ArchiveFileAddress);
                 Assert.Equal(StrFolder, new Settings().ArchiveFileAddress);
+                // frmDfbCompany saves the company's name only.
+                Modal.Run(() => new frmDfbCompany().ShowDialog(), f =>
+                {
+                    Find(f, "txtCompanyName").Text = StrOldName + "x";
+                    Click(f, "btnOk");
+                });
+                Assert.Equal(StrOldName + "x", new Settings().CompanyName);
+                Assert.Equal(StrFolder, new Settings().ArchiveFileAddress);
             }
             finally
             {
                 Settings set = new Settings();
                 set.ArchiveFileAddress = StrOld;
+                set.CompanyName = StrOldName;
                 set.Save();
             }
         }

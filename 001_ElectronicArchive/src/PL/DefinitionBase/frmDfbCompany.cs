@@ -16,13 +16,14 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         private void frmDfbCompany_Load(object sender, EventArgs e)
         {
-            txtCompanyName.Text = Settings.Default.CompanyName;
+            txtCompanyName.Text = new Settings().CompanyName;
         }
 
         private void btnOk_Click(object sender, EventArgs e)
         {
-            Settings.Default.CompanyName = txtCompanyName.Text.Trim();
-            Settings.Default.Save();
+            Settings set = new Settings();
+            set.CompanyName = txtCompanyName.Text.Trim();
+            set.Save();
             new frmMessage("ثبت شد", "تایید", "تایید").ShowDialog();
             this.DialogResult = DialogResult.OK;
             this.Close();

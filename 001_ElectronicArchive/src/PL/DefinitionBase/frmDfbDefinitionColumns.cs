@@ -1,4 +1,5 @@
 using System;
+using System.Data.Entity.Core.Objects;
 using System.Data.SqlClient;
 using System.Linq;
 using System.Windows.Forms;
@@ -137,7 +138,11 @@ namespace ElectronicArchive.PL.DefinitionBase
             tblDossierMapping ObjMapping = CurrentColumn();
             if (ObjMapping == null || !CheckColumn()) return;
             FillColumn(ObjMapping);
-            if (!AddLookupTable(ObjMapping)) return;
+            if (!AddLookupTable(ObjMapping))
+            {
+                ObjEntity.Refresh(RefreshMode.StoreWins, ObjMapping);
+                return;
+            }
             if (Save()) BindColumns();
         }
 
