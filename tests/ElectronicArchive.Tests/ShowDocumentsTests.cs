@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
 using System.IO;
 using System.Linq;
@@ -211,6 +212,18 @@ namespace ElectronicArchive.Tests
             Assert.Equal(new[] { StrFile2 + ".jpg" }, Directory.GetFiles(StrFolder).Select(Path.GetFileName));
             ObjForm.Close();
         }
+
+        /// <summary>A left click on the tree's root node with the text, as the mouse gives it: button down, then up.</summary>
+        static void ClickNode(RadTreeView tvMaster, string StrText)
+        {
+            TreeView ObjTree = tvMaster.Controls.OfType<TreeView>().Single();
+            TreeNode ObjNode = ObjTree.Nodes.Cast<TreeNode>().Single(n => n.Text == StrText);
+            ObjNode.EnsureVisible();
+            MethodInfo WndProc = typeof(Control).GetMethod("WndProc", BindingFlags.NonPublic | BindingFlags.Instance);
+            foreach (int IntMessage in new[] { 0x201, 0x202 })
+                WndProc.Invoke(ObjTree, new object[] { Message.Create(ObjTree.Handle, IntMessage, (IntPtr)(0x202 - IntMessage), (IntPtr)((ObjNode.Bounds.Y + 2) << 16 | ObjNode.Bounds.X + 2)) });
+        }
+
         // frmTreeView: a node shows its table's rows under the columns' captions, the search marks the nodes
         // whose tables match, and a row's double-click opens frmShdSearchFile on its dossier and paper.
         [Fact]
@@ -234,8 +247,7 @@ namespace ElectronicArchive.Tests
             ObjForm.Show();
             RadTreeView tvMaster = Ctl<RadTreeView>(ObjForm, "tvMaster");
             RadTreeNode ObjTreeNode = tvMaster.Nodes.Single(n => n.Name == ObjNode.Id.ToString());
-            tvMaster.SelectedNode = ObjTreeNode;
-            Call(ObjForm, "tvMaster_Click");
+            ClickNode(tvMaster, ObjTreeNode.Text);
             RadGridView rgv = Ctl<RadGridView>(ObjForm, "rgv");
             Assert.Equal(StrDossier, rgv.Rows.Single().Cells["NumDossier"].Value);
             Assert.Equal("مالک", rgv.Columns["Owner"].HeaderText);
@@ -266,8 +278,7 @@ namespace ElectronicArchive.Tests
             Ctl<RadDropDownList>(ObjForm, "cmbTable").SelectedValue = StrTable;
             Ctl<RadButton>(ObjForm, "btnAddNode").PerformClick();
             RadTreeView tvMaster = Ctl<RadTreeView>(ObjForm, "tvMaster");
-            tvMaster.SelectedNode = tvMaster.Nodes.Single(n => n.Text == "node" + StrDossier);
-            Call(ObjForm, "tvMaster_Click");
+            ClickNode(tvMaster, "node" + StrDossier);
             RadGridView rgv = Ctl<RadGridView>(ObjForm, "rgv");
             Assert.Equal(0, rgv.RowCount);
 
@@ -294,6 +305,19 @@ namespace ElectronicArchive.Tests
             string StrSelect = "Select NumDossier, NumPaper, Kind" + StrDossier + ", Owner, DateSet From " + StrTable;
             Assert.Equal(new[] { StrDossier + "||تجاری|owner|14020915" }, Rows(StrSelect));
             Assert.Equal(StrDossier, rgv.Rows.Single().Cells["NumDossier"].Value);
+
+            // tblDossierDetail registers a dossier once: frmRowInsertFaskh's second insert is refused with its message.
+            List<Form> ObjRefusals = new List<Form>();
+            for (int i = 0; i < 2; i++)
+                Modal.Run(() =>
+                {
+                    frmRowInsertFaskh ObjInsert = new frmRowInsertFaskh();
+                    ObjInsert.label1.Text = "tblDossierDetail";
+                    ObjInsert.rgv.Rows.Add("NumDossier", "", StrDossier);
+                    ObjInsert.ShowDialog();
+                }, f => { if (f is frmRowInsertFaskh) Ctl<RadButton>(f, "btnOkPart").PerformClick(); else { ObjRefusals.Add(f); f.Close(); } });
+            Assert.Single(ObjRefusals);
+            Assert.Single(Rows("Select NumDossier From tblDossierDetail Where NumDossier = '" + StrDossier + "'"));
 
             rgv.CurrentRow = rgv.Rows[0];
             Assert.Empty(Modal.Run(() => Ctl<RadButton>(ObjForm, "btnEditRow").PerformClick(), f =>

@@ -228,7 +228,7 @@ CREATE TABLE dbo.tblAudit (
 GO
 
 CREATE TABLE dbo.tblDossierDetail (
-    NumDossier nvarchar(255) NULL,
+    NumDossier nvarchar(255) NULL UNIQUE,
     UnitOperation nvarchar(255) NULL,
     ContractDate nvarchar(255) NULL,
     SurveyDate nvarchar(255) NULL,

@@ -284,7 +284,14 @@ namespace Telerik.WinControls.UI
         {
             Controls.Add(tree);
             Nodes = new RadTreeNodeCollection(tree.Nodes);
-            tree.Click += (s, e) => OnClick(e);
+            // Mono raises Click before NodeMouseClick: the clicked node is selected first, as in Telerik's control.
+            tree.Click += (s, e) =>
+            {
+                var mouse = e as MouseEventArgs;
+                var node = mouse == null ? null : tree.GetNodeAt(mouse.Location);
+                if (node != null) tree.SelectedNode = node;
+                OnClick(e);
+            };
             tree.DoubleClick += (s, e) => OnDoubleClick(e);
             tree.NodeMouseClick += (s, e) => tree.SelectedNode = e.Node;
             Size = new Size(150, 250);
