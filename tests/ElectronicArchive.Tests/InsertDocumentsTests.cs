@@ -95,20 +95,24 @@ namespace ElectronicArchive.Tests
         {
             string StrA, StrB, StrDossier = Unique(), StrSource = Path.Combine(Folder(), StrDossier);
             int IntA = Section(out StrA), IntB = Section(out StrB);
-            Pages(Path.Combine(StrSource, StrA), "1.jpg", "2.jpg");
+            // Written in name order, which the disk need not keep: the pages are numbered by name.
+            Pages(Path.Combine(StrSource, StrA), "p1.jpg", "p2.jpg", "p3.jpg");
             Pages(Path.Combine(StrSource, StrB), "1.tif");
 
             List<string> messages = Import("one", StrSource, false);
 
             Assert.Equal(new[] { "انتقال فایل ها به پایان رسید" }, messages);
-            List<tblFile> ObjRows = Rows(StrDossier, 3);
-            Assert.Equal(3, ObjRows.Count);
+            List<tblFile> ObjRows = Rows(StrDossier, 4);
+            Assert.Equal(4, ObjRows.Count);
             List<tblFile> ObjRowsA = ObjRows.Where(k => k.NumFolder_tblDf == IntA).ToList();
-            AssertFiled(ObjRowsA[0], StrDossier, IntA, "001", ".jpg");
-            AssertFiled(ObjRowsA[1], StrDossier, IntA, "002", ".jpg");
+            for (int i = 0; i < 3; i++)
+            {
+                AssertFiled(ObjRowsA[i], StrDossier, IntA, (i + 1).ToString("000"), ".jpg");
+                Assert.Equal("page p" + (i + 1) + ".jpg", File.ReadAllText(Path.Combine(cEntitiesConnectionString.ArchiveFileAddress, StrDossier, ObjRowsA[i].NameFolder, ObjRowsA[i].NumFile + ".jpg")));
+            }
             AssertFiled(ObjRows.Single(k => k.NumFolder_tblDf == IntB), StrDossier, IntB, "001", ".tif");
-            Assert.Equal(new int?[] { 1, 2, 3 }, ObjRows.Select(k => k.ID).OrderBy(k => k));
-            Assert.True(File.Exists(Path.Combine(StrSource, StrA, "1.jpg")));
+            Assert.Equal(new int?[] { 1, 2, 3, 4 }, ObjRows.Select(k => k.ID).OrderBy(k => k));
+            Assert.True(File.Exists(Path.Combine(StrSource, StrA, "p1.jpg")));
         }
 
         // btnIndMyFile_All_Click ("All"): each subfolder is a dossier; Move leaves the source empty.

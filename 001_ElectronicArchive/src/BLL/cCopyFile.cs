@@ -50,7 +50,7 @@ namespace ElectronicArchive.BLL
         public double copyfolder(string StrFirstPath, string StrDestination)//فقط تک پوشه برا یک مرل داره 
         {
             string[] AllFolders = Directory.GetDirectories(StrFirstPath);
-            string[] SingleFile = Directory.GetFiles(StrFirstPath);
+            string[] SingleFile = Directory.GetFiles(StrFirstPath).OrderBy(k => k).ToArray();
             StrDestination = StrDestination + "\\";
            
             try
@@ -120,7 +120,7 @@ namespace ElectronicArchive.BLL
         public double copyfolderdr(string StrFirstPath, string StrDestination)//فقط تک پوشه برا یک مرل داره 
         {
             string[] AllFolders = Directory.GetDirectories(StrFirstPath);
-            string[] SingleFile = Directory.GetFiles(StrFirstPath);
+            string[] SingleFile = Directory.GetFiles(StrFirstPath).OrderBy(k => k).ToArray();
             StrDestination = StrDestination + "\\";
           
             try
@@ -173,7 +173,7 @@ namespace ElectronicArchive.BLL
             try
             {
                 string[] AllFolders = Directory.GetDirectories(StrFirstPath);
-                string[] SingleFile = Directory.GetFiles(StrFirstPath);
+                string[] SingleFile = Directory.GetFiles(StrFirstPath).OrderBy(k => k).ToArray();
                 StrDestination = StrDestination + "\\";
 
                 if (SingleFile.Length > 0)
@@ -227,7 +227,7 @@ namespace ElectronicArchive.BLL
             try
             {
                 string[] AllFolders = Directory.GetDirectories(StrFirstPath);
-                string[] SingleFile = Directory.GetFiles(StrFirstPath);
+                string[] SingleFile = Directory.GetFiles(StrFirstPath).OrderBy(k => k).ToArray();
                 StrDestination = StrDestination + "\\";
                 if (SingleFile.Length > 0)
                 {

@@ -409,7 +409,7 @@ namespace ElectronicArchive.PL.ShowDocuments
             Image img = Image.FromFile((cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
                      + @"\" + rgv.CurrentRow.Cells[5].Value.ToString() + @"\" + rgv.CurrentRow.Cells[2].Value.ToString()
                      + rgv.CurrentRow.Cells[3].Value.ToString()).Replace('\\', Path.DirectorySeparatorChar));
-            e.Graphics.DrawImage(img, e.Graphics.VisibleClipBounds);
+            e.Graphics.DrawImage(img, e.PageBounds);
 
             e.HasMorePages = false;
         }
