@@ -87,7 +87,7 @@ namespace ElectronicArchive.Tests
         [Fact]
         public void frmDfbAddressPaper_StoresTheFolderForNowAndLater()
         {
-            TestDatabase.Use();
+            TestDatabase.Use(); // cEntitiesConnectionString loads Settings.Default first, as the program's start does
             string StrOld = new Settings().ArchiveFileAddress, StrOldName = new Settings().CompanyName;
             string StrFolder = Path.Combine(Path.GetTempPath(), "ea-archive-" + Guid.NewGuid().ToString("N"));
             try
