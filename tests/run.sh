@@ -14,7 +14,7 @@ sql=$!
 display=$(mktemp)
 Xvfb -displayfd 5 -screen 0 1280x1024x24 -nolisten tcp 5>"$display" 2>/tmp/ea-xvfb.log &
 xvfb=$!
-trap 'kill $sql $xvfb 2>/dev/null' EXIT
+trap 'kill $sql $xvfb 2>/dev/null; rm -f "$display"' EXIT
 until [ -s "$display" ]; do
   kill -0 $xvfb 2>/dev/null || { cat /tmp/ea-xvfb.log; exit 1; }
   sleep 0.2
