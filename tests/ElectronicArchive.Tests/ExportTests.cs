@@ -1,11 +1,11 @@
 using System;
+using System.Collections.Generic;
 using System.ComponentModel;
 using System.Data;
 using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Text;
-using System.Threading;
 using System.Windows.Forms;
 using System.Xml.Linq;
 using ElectronicArchive.BLL;
@@ -38,9 +38,10 @@ namespace ElectronicArchive.Tests
             string folder = Path.Combine(Path.GetTempPath(), "ea-export-" + Guid.NewGuid().ToString("N"));
             Directory.CreateDirectory(folder);
 
-            string xls = Path.Combine(folder, "List.xls");
-            Run(() => new cExport().Export(form, "Excel"), xls);
-            XDocument book = Load(xls);
+            // The success message comes once the file is whole.
+            string xls = Path.Combine(folder, "List.xls"), written = null;
+            Assert.Equal(new[] { "ایجاد گزارش با موفقیت انجام شد" }, Run(() => new cExport().Export(form, "Excel"), xls, () => written = File.Exists(xls) ? File.ReadAllText(xls) : ""));
+            XDocument book = XDocument.Parse(written);
             var rows = book.Descendants(Ss + "Row").Select(r => r.Descendants(Ss + "Data").Select(d => d.Value).ToList()).ToList();
             Assert.Equal(new[] { "List" }, rows[0]);
             Assert.Equal(new[] { "1001", "سند", "12500" }, rows[2]);
@@ -51,31 +52,47 @@ namespace ElectronicArchive.Tests
             string text = PdfText(pdf);
             foreach (string value in new[] { "1001", "1002", "سند", "نقشه", "12500", "7" })
                 Assert.Contains(value, text);
+
+            // A path that may not be written: the export's own error is shown, and no success.
+            Assert.NotEqual("ایجاد گزارش با موفقیت انجام شد", Assert.Single(Run(() => new cExport().Export(form, "Excel"), "/sys/List.xls")));
         }
 
-        /// <summary>Runs an export, naming the file in its save dialog and closing its message.</summary>
-        static void Run(Action export, string fileName)
+        /// <summary>
+        /// Runs an export, naming the file in its save dialog and closing its messages (onMessage runs as each
+        /// shows); returns their texts. The forms are answered on their own threads: the Excel export's error
+        /// shows on its thread while the export waits for it.
+        /// </summary>
+        static List<string> Run(Action export, string fileName, Action onMessage = null)
         {
-            var timer = new System.Windows.Forms.Timer { Interval = 200 };
-            timer.Tick += (s, e) =>
+            var messages = new List<string>();
+            var seen = new HashSet<Form>();
+            var timer = new System.Threading.Timer(_ =>
             {
                 foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    ComboBox name = Find<ComboBox>(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*"));
-                    if (name != null)
-                    {
-                        name.Text = fileName;
-                        Find<Button>(f).First(b => b.Text.Replace("&", "") == "Save").PerformClick();
-                    }
-                    else if (f.GetType().Name.Contains("MessageBox")) f.Close();
-                }
-            };
-            timer.Start();
+                    if (f.IsHandleCreated && f.Visible && seen.Add(f))
+                        f.BeginInvoke((Action)(() =>
+                        {
+                            ComboBox name = Find<ComboBox>(f).FirstOrDefault(c => c.GetType() == typeof(ComboBox) && !c.Text.Contains("*"));
+                            if (name != null)
+                            {
+                                name.Text = fileName;
+                                Find<Button>(f).First(b => b.Text.Replace("&", "") == "Save").PerformClick();
+                            }
+                            else if (f.GetType().Name.Contains("MessageBox"))
+                            {
+                                if (onMessage != null) onMessage();
+                                // Mono's message box draws its text, which it keeps in this field.
+                                lock (messages) messages.Add((string)f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).GetValue(f));
+                                f.Close();
+                            }
+                        }));
+            }, null, 20, 20);
             try { export(); }
             // Mono opens no document through the shell: Process.Start on the written file is
             // refused ("Access denied") once the export is done.
             catch (Win32Exception) { }
             finally { timer.Dispose(); }
+            return messages;
         }
 
         static System.Collections.Generic.IEnumerable<T> Find<T>(Control parent) where T : Control
@@ -84,16 +101,6 @@ namespace ElectronicArchive.Tests
             {
                 if (c is T) yield return (T)c;
                 foreach (T inner in Find<T>(c)) yield return inner;
-            }
-        }
-
-        /// <summary>The Excel export runs on its own thread: waits until the file is whole.</summary>
-        static XDocument Load(string path)
-        {
-            for (int i = 0; ; i++)
-            {
-                try { return XDocument.Load(path); }
-                catch (Exception) when (i < 100) { Thread.Sleep(100); }
             }
         }
 

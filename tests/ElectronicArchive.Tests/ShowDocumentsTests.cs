@@ -338,6 +338,36 @@ namespace ElectronicArchive.Tests
             ObjForm.Close();
         }
 
+        // frmTreeViewEdit's node deletion: the path's root dossier volume is taken from the dossiers of the nodes
+        // on the deleted node's path, not from those of a node whose Id lies between theirs.
+        [Fact]
+        public void EditTree_DeletingANode_TakesTheVolumeFromItsPathOnly()
+        {
+            Archive();
+            frmTreeViewEdit ObjForm = new frmTreeViewEdit();
+            ObjForm.Show();
+            RadTreeView tvMaster = Ctl<RadTreeView>(ObjForm, "tvMaster");
+            Func<string, RadTreeNode, RadTreeNode> Add = (StrName, ObjParent) =>
+            {
+                Ctl<TextBox>(ObjForm, "txtNodeName").Text = StrName;
+                Ctl<CheckBox>(ObjForm, "chkRoot").Checked = ObjParent == null;
+                tvMaster.SelectedNode = ObjParent;
+                Ctl<RadButton>(ObjForm, "btnAddNode").PerformClick();
+                return (ObjParent == null ? tvMaster.Nodes : ObjParent.Nodes).Single(n => n.Text == StrName);
+            };
+            string u = Dossier("39");
+            RadTreeNode ObjA = Add("a" + u, null), ObjB = Add("b" + u, ObjA), ObjX = Add("x" + u, null), ObjC = Add("c" + u, ObjB);
+            Execute("Insert Into tblDossier (DossierRoot, ParentDossierID, FilesVolume) Values (" + ObjA.Name + ", NULL, 10)");
+            foreach (RadTreeNode ObjNode in new[] { ObjB, ObjX, ObjC })
+                Execute("Insert Into tblDossier (DossierRoot, ParentDossierID, FilesVolume) Values (" + ObjNode.Name + ", 1, 100)");
+
+            tvMaster.SelectedNode = ObjC;
+            Assert.Empty(Modal.Run(() => Ctl<RadButton>(ObjForm, "btnDeleteNode").PerformClick()));
+            Assert.Equal(new[] { ObjB.Name + "|90", ObjX.Name + "|100", ObjC.Name + "|90" },
+                Rows("Select DossierRoot, FilesVolume From tblDossier Where DossierRoot In (" + ObjB.Name + ", " + ObjX.Name + ", " + ObjC.Name + ") Order By DossierRoot"));
+            ObjForm.Close();
+        }
+
         // frmShdSearchDetail: a dossier found by its owner's name, whose first file its double-click shows; the
         // survey search (its criteria, then frm).
         [Fact]

@@ -18,6 +18,7 @@ namespace ElectronicArchive.BLL
         public string _NameTable = string.Empty;
         public RadGridView _NameRadGridView;
         private Control ObjFindControl = null;
+        private bool ExportFailed = false;
 
         public void Export(Control ObjControl,string StrType)
         {
@@ -35,8 +36,8 @@ namespace ElectronicArchive.BLL
                 {
                     FileExcel = new cExport().RunExportToPDF(objRadGridView);
                 }
-                // An empty path means the save dialog was cancelled, so no message is shown and no
-                // file is opened.
+                // An empty path means the save dialog was cancelled or the export failed, so no
+                // message is shown and no file is opened.
                 if (FileExcel != string.Empty)
                 {
                     System.Windows.Forms.MessageBox.Show("ایجاد گزارش با موفقیت انجام شد");
@@ -54,14 +55,14 @@ namespace ElectronicArchive.BLL
         {
             foreach (Control control in ObjControl.Controls)
             {
-                if (control is RadGridView)
+                if (ObjFindControl == null && control is RadGridView)
                 {
                     ObjFindControl = (RadGridView)control;
                     break;
                 }
                 // Descend only while nothing is found. The recursive call's return value is
                 // ignored because the result is carried in ObjFindControl, so the first grid in
-                // depth-first control order wins.
+                // depth-first control order wins; a later sibling grid does not replace it.
                 if (ObjFindControl == null)
                     FindRadGridView(control);   
             }
@@ -78,10 +79,13 @@ namespace ElectronicArchive.BLL
             saveDialog.FileName = NameTable;
             if (saveDialog.ShowDialog() == DialogResult.OK)
             {
-                // The export runs on a separate thread, so this method returns the chosen path as
-                // soon as the thread starts, not after the file is written.
+                // The export runs on a separate thread, and this method waits for it: the chosen
+                // path is returned once the file is written, or an empty one when the export failed.
                 Thread newThread = new Thread(new ParameterizedThreadStart(this.RunExportToExcelML));
                 newThread.Start(saveDialog.FileName);
+                newThread.Join();
+                if (ExportFailed)
+                    saveDialog.FileName = string.Empty;
             }
             else
                 saveDialog.FileName = string.Empty;
@@ -99,8 +103,9 @@ namespace ElectronicArchive.BLL
                 excelExporter.ExcelTableCreated += new Telerik.WinControls.UI.Export.ExcelML.ExcelTableCreatedEventHandler(exporter_ExcelTableCreated);
                 excelExporter.RunExport(fileName.ToString());
             }
-            catch (IOException ex)
+            catch (Exception ex)
             {
+                ExportFailed = true;
                 System.Windows.Forms.MessageBox.Show(ex.ToString());
             }
         }
@@ -155,6 +160,7 @@ namespace ElectronicArchive.BLL
                 catch (IOException ex)
                 {
                     System.Windows.Forms.MessageBox.Show(ex.Message);
+                    saveDialog.FileName = string.Empty;
                 }
                 finally
                 {

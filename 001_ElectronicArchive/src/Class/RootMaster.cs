@@ -37,17 +37,17 @@ namespace ElectronicArchive.Class
         public void Delete(string AgeLine)
         {
             //حذف حجم پوشه از تمام گره های مرتبط با آن
-            var GetLastId = db.tblRootMasters.Where(p => p.AgeLine.Contains(AgeLine)).OrderByDescending(p => p.Id).FirstOrDefault().AgeLine;
-            // The row used is the highest Id whose AgeLine contains the argument as a substring.
-            // For "3/7/12", the root volume of dossier 3 is subtracted from child dossiers with
-            // DossierRoot 7 through 12. For "3/7", it is subtracted from DossierRoot 7 only. A
-            // single Id changes nothing.
+            var GetLastId = db.tblRootMasters.Where(p => p.AgeLine == AgeLine || p.AgeLine.StartsWith(AgeLine + "/")).OrderByDescending(p => p.Id).FirstOrDefault().AgeLine;
+            // The row used is the highest Id on the path itself or below it. For "3/7/12", the
+            // root volume of dossier 3 is subtracted from the child dossiers with DossierRoot 7
+            // and 12. For "3/7", it is subtracted from DossierRoot 7 only. A single Id changes
+            // nothing.
             string[] gl = GetLastId.Split('/');
             // An empty segment, as from a leading or trailing '/', makes int.Parse throw
             // FormatException.
             int[] c = gl.Select(p => int.Parse(p)).ToArray();
             if(c.Length>2) //شماره پوشه های دارای بیشتر از دو گره
-                db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot="+c[0]+" And ParentDossierID IS NULL) Where DossierRoot BETWEEN "+c[1]+" AND "+c[c.Length-1]+" AND ParentDossierID IS NOT NULL");
+                db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot="+c[0]+" And ParentDossierID IS NULL) Where DossierRoot IN ("+string.Join(",", c.Skip(1))+") AND ParentDossierID IS NOT NULL");
             else if(c.Length==2) //شماره پوشه های دارای گره اصلی و فرعی
                 db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot=" + c[0] + " And ParentDossierID IS NULL) Where DossierRoot =" + c[1]);
             db.SaveChanges();
@@ -59,10 +59,11 @@ namespace ElectronicArchive.Class
             string AgeLine = db.tblRootMasters.Where(p => p.Id == Id).FirstOrDefault().AgeLine;
             // The result prefixes each matched name with '/', e.g. "/A/B". It is an empty string
             // when no Id matches.
-            string[] strArray = AgeLine.Split('/');
+            // The Ids are converted here: the store query cannot convert strings.
+            int[] IntArray = AgeLine.Split('/').Select(p => Convert.ToInt32(p)).ToArray();
             var query = from iVar in db.tblRootMasters
-                        from ii in strArray
-                        where iVar.Id == Convert.ToInt32(ii)
+                        from ii in IntArray
+                        where iVar.Id == ii
                         select iVar;
             string Name = "";
             foreach (var item in query)
@@ -97,7 +98,7 @@ namespace ElectronicArchive.Class
         /*************************************************/
         public int SelectIdParent(int Id)
         {
-            return db.tblRootMasters.Where(p => p.ParentId == ParentId).FirstOrDefault().Id;
+            return db.tblRootMasters.Where(p => p.ParentId == Id).FirstOrDefault().Id;
         }
         /*************************************************/
     }

@@ -20,7 +20,7 @@ namespace cDfbDefinedBriefs
             DbObject objDbObject = new DbObject();
             SqlParameter[] arParams = new SqlParameter[0];
             // The filled table is named tblDossierTable, the same name SelectRow uses.
-            return objDbObject.RunProcedure("sp_tblDossierDetail_SelectAll", arParams, "tblDossierTable");
+            return objDbObject.RunProcedure("sp_tblDossierTable_SelectAll", arParams, "tblDossierTable");
         }
 
         [DataObjectMethod(DataObjectMethodType.Fill)]
