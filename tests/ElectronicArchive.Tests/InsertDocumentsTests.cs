@@ -17,10 +17,17 @@ namespace ElectronicArchive.Tests
     {
         static string Unique() { return (DateTime.Now.Ticks % 100000000).ToString().PadLeft(8, '1'); }
 
-        /// <summary>A new section (tblDfDossierDetail) with a unique folder name; returns its IdDetail.</summary>
-        static int Section(out string StrFolder)
+        /// <summary>A new section (tblDfDossierDetail) with a unique folder name, numbered IntId when given; returns its IdDetail.</summary>
+        static int Section(out string StrFolder, int IntId = 0)
         {
             StrFolder = "s" + Guid.NewGuid().ToString("N").Substring(0, 10);
+            if (IntId > 0)
+            {
+                TestDatabase.Use();
+                new cEasySQL().FunCommandType("Set Identity_Insert tblDfDossierDetail On; Insert Into tblDfDossierDetail (IdDetail, NameDetail, NameFolder) Values ("
+                    + IntId + ", N'بخش', '" + StrFolder + "'); Set Identity_Insert tblDfDossierDetail Off");
+                return IntId;
+            }
             using (ElectronicArchiveEntities ObjEntities = TestDatabase.Context())
             {
                 var ObjSection = new tblDfDossierDetail { NameDetail = "بخش " + StrFolder, NameFolder = StrFolder };
@@ -58,8 +65,8 @@ namespace ElectronicArchive.Tests
         }
 
         /// <summary>frmMain's buttons: sets the mode, opens frmIndMyFile modally and starts the import;
-        /// the form closes itself at 100%, else once CloseWhen holds (or after 30 s).</summary>
-        static List<string> Import(string StrMode, string StrSource, bool IsMove, Func<bool> CloseWhen = null)
+        /// the form closes itself at 100%, else after 30 s.</summary>
+        static List<string> Import(string StrMode, string StrSource, bool IsMove)
         {
             cCopyFile.StrFileCopy = StrMode;
             return Modal.Run(() => new frmIndMyFile().ShowDialog(), f =>
@@ -71,7 +78,7 @@ namespace ElectronicArchive.Tests
                 int IntTicks = 0;
                 ObjTimer.Tick += (s, e) =>
                 {
-                    if (!f.IsDisposed && !(CloseWhen != null && CloseWhen()) && ++IntTicks < 300) return;
+                    if (!f.IsDisposed && ++IntTicks < 300) return;
                     ObjTimer.Dispose();
                     if (!f.IsDisposed) f.Close();
                 };
@@ -89,12 +96,13 @@ namespace ElectronicArchive.Tests
         }
 
         // btnIndMyFile_Click ("one"): the chosen folder is the dossier; each section folder's pages
-        // are copied and numbered on from 001 within the section, ids on within the dossier.
+        // are copied and numbered on from 001 within the section, ids on within the dossier. A
+        // section's number is its whole IdDetail, one digit too.
         [Fact]
         public void ImportOne_CopiesEachSectionsPagesWithTheirNumbers()
         {
             string StrA, StrB, StrDossier = Unique(), StrSource = Path.Combine(Folder(), StrDossier);
-            int IntA = Section(out StrA), IntB = Section(out StrB);
+            int IntA = Section(out StrA), IntB = Section(out StrB, 7);
             // Written in name order, which the disk need not keep: the pages are numbered by name.
             Pages(Path.Combine(StrSource, StrA), "p1.jpg", "p2.jpg", "p3.jpg");
             Pages(Path.Combine(StrSource, StrB), "1.tif");
@@ -133,7 +141,9 @@ namespace ElectronicArchive.Tests
         }
 
         // cCopyFile.copyfolder: a folder that names no section is reported and its pages are left
-        // out; the other sections are filed. The run stops short of 100%, so the user closes it.
+        // out; the other sections are filed, and the run ends. In "All", a page lying in a dossier
+        // folder itself is in no section: it is reported by the dossier folder's name, and nothing
+        // of that dossier is filed.
         [Fact]
         public void Import_FolderThatIsNoSection_IsReportedAndSkipped()
         {
@@ -142,14 +152,21 @@ namespace ElectronicArchive.Tests
             Pages(Path.Combine(StrSource, StrA), "1.jpg");
             Pages(Path.Combine(StrSource, StrWrong), "1.jpg", "2.jpg");
 
-            // Closes a while after both folders were reached (a section's first page counts).
-            int IntTicks = 0;
-            List<string> messages = Import("one", StrSource, false, () => cCopyFile.SizeCopy >= 20 && Rows(StrDossier, 0).Count > 0 && ++IntTicks == 20);
+            List<string> messages = Import("one", StrSource, false);
 
-            Assert.Single(messages);
+            Assert.Equal(2, messages.Count);
             Assert.Contains(StrWrong, messages[0]);
+            Assert.Equal("انتقال فایل ها به پایان رسید", messages[1]);
             AssertFiled(Rows(StrDossier, 1).Single(), StrDossier, IntA, "001", ".jpg");
             Assert.False(Directory.Exists(Path.Combine(cEntitiesConnectionString.ArchiveFileAddress, StrDossier, StrDossier + StrWrong)));
+
+            string StrLoose = Unique(), StrRoot = Path.Combine(Folder(), "scan");
+            Pages(Path.Combine(StrRoot, StrLoose), "1.jpg");
+            Pages(Path.Combine(StrRoot, StrLoose, StrA), "1.jpg");
+            messages = Import("All", StrRoot, false);
+            Assert.Equal(2, messages.Count);
+            Assert.Contains(StrLoose, messages[0]);
+            Assert.Empty(Rows(StrLoose, 0));
         }
 
         // btnIndScan_Click: scan a page of the dossier's section (the stand-in scanner's page is

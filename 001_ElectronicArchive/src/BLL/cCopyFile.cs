@@ -60,12 +60,10 @@ namespace ElectronicArchive.BLL
                     for (int intFile = 0; intFile < SingleFile.Length; intFile++)
                     {
                         FileAttributes FileAttribute = File.GetAttributes(@"" + SingleFile[intFile]);
-                        // A file is taken only when its attributes are exactly Hidden, System,
-                        // Archive or Normal (Mono reports a plain file as Normal). Combined flags
-                        // such as Archive|ReadOnly leave the file out of both the copy and the size total.
-                        if (FileAttribute == FileAttributes.Hidden |
-                            FileAttribute == FileAttributes.System |
-                            FileAttribute == FileAttributes.Archive | FileAttribute == FileAttributes.Normal)
+                        // A file is taken when it has any of Hidden, System, Archive or Normal
+                        // (Mono reports a plain file as Normal), so Archive|ReadOnly is taken too.
+                        if ((FileAttribute & (FileAttributes.Hidden | FileAttributes.System |
+                            FileAttributes.Archive | FileAttributes.Normal)) != 0)
                         {
                             filename = Path.GetFileName(SingleFile[intFile]);
                             FileInfo fi = new System.IO.FileInfo(@"" + SingleFile[intFile]);
@@ -81,10 +79,11 @@ namespace ElectronicArchive.BLL
 
                             PathFile = @"" + SingleFile[intFile];
                             
-                            // Uses the foldername set by the caller's loop just before this call.
-                            // That is why files are handled before the subfolder loop below, which
-                            // overwrites it. Remove drops the leading backslash. First throws when
-                            // no section of that name exists, and the catch below reports it.
+                            // Uses the foldername set by the caller's loop (or by copy, for the
+                            // dossier folder) just before this call. That is why files are handled
+                            // before the subfolder loop below, which overwrites it. Remove drops the
+                            // leading backslash. First throws when no section of that name exists,
+                            // and the catch below reports it.
                             NameFolder = (from K in ObjEntity.tblDfDossierDetails where K.NameFolder == foldername.Remove(0, 1) select K).First().IdDetail.ToString();
 
                             AddFile(NumDossier, NameFolder, PathFile);
@@ -130,9 +129,8 @@ namespace ElectronicArchive.BLL
                     for (int intFile = 0; intFile < SingleFile.Length; intFile++)
                     {
                         FileAttributes FileAttribute = File.GetAttributes(@"" + SingleFile[intFile]);
-                        if (FileAttribute == FileAttributes.Hidden |
-                            FileAttribute == FileAttributes.System |
-                            FileAttribute == FileAttributes.Archive | FileAttribute == FileAttributes.Normal)
+                        if ((FileAttribute & (FileAttributes.Hidden | FileAttributes.System |
+                            FileAttributes.Archive | FileAttributes.Normal)) != 0)
                         {
                             filename = Path.GetFileName(SingleFile[intFile]);
                             FileInfo fi = new System.IO.FileInfo(@"" + SingleFile[intFile]);
@@ -181,9 +179,8 @@ namespace ElectronicArchive.BLL
                     for (int intFile = 0; intFile < SingleFile.Length; intFile++)
                     {
                         FileAttributes FileAttribute = File.GetAttributes(@"" + SingleFile[intFile]);
-                        if (FileAttribute == FileAttributes.Hidden |
-                            FileAttribute == FileAttributes.System |
-                            FileAttribute == FileAttributes.Archive | FileAttribute == FileAttributes.Normal)
+                        if ((FileAttribute & (FileAttributes.Hidden | FileAttributes.System |
+                            FileAttributes.Archive | FileAttributes.Normal)) != 0)
                         {
                             filename = Path.GetFileName(SingleFile[intFile]);
                             FileInfo fi = new System.IO.FileInfo(@"" + SingleFile[intFile]);
@@ -234,9 +231,8 @@ namespace ElectronicArchive.BLL
                     for (int intFile = 0; intFile < SingleFile.Length; intFile++)
                     {
                         FileAttributes FileAttribute = File.GetAttributes(@"" + SingleFile[intFile]);
-                        if (FileAttribute == FileAttributes.Hidden |
-                            FileAttribute == FileAttributes.System |
-                            FileAttribute == FileAttributes.Archive | FileAttribute == FileAttributes.Normal)
+                        if ((FileAttribute & (FileAttributes.Hidden | FileAttributes.System |
+                            FileAttributes.Archive | FileAttributes.Normal)) != 0)
                         {
                             filename = Path.GetFileName(SingleFile[intFile]);
                             FileInfo fi = new System.IO.FileInfo(@"" + SingleFile[intFile]);
@@ -288,11 +284,15 @@ namespace ElectronicArchive.BLL
                       // Last path segment as the dossier number, for example "D:\Scan\1402" gives
                       // "1402".
                       NumDossier = (MainFolders[i].Substring(MainFolders[i].LastIndexOf(Path.DirectorySeparatorChar))).Remove(0, 1);
+                      // The dossier folder's own files are looked up by its name, which names no
+                      // section, so they are reported.
+                      foldername = MainFolders[i].Substring(MainFolders[i].LastIndexOf(Path.DirectorySeparatorChar));
                             copyMainfolder(MainFolders[i], frmIndMyFile.StrDestination);
                   }
           }
          else if(StrFileCopy=="one"){
              NumDossier = (frmIndMyFile.StrSource.Substring(frmIndMyFile.StrSource.LastIndexOf(Path.DirectorySeparatorChar))).Remove(0, 1); ;
+             foldername = frmIndMyFile.StrSource.Substring(frmIndMyFile.StrSource.LastIndexOf(Path.DirectorySeparatorChar));
             copyfolder(frmIndMyFile.StrSource, frmIndMyFile.StrDestination);
          }
          else
@@ -306,6 +306,9 @@ namespace ElectronicArchive.BLL
              }
          
          }
+         // The walk is over: files that a reported folder left out count as handled, so the
+         // progress reaches 100.
+         SizeCopy = SizeAll;
         }
         /// <summary>
         /// Adds into the static SizeAll instead of a local, so every recursive call feeds one
@@ -320,9 +323,8 @@ namespace ElectronicArchive.BLL
             {
                 FileInfo fi = new System.IO.FileInfo(@"" + file);
                 FileAttributes FileAttribute2 = File.GetAttributes(@"" + file);
-                if (FileAttribute2 == FileAttributes.Hidden |
-                        FileAttribute2 == FileAttributes.System |
-                        FileAttribute2 == FileAttributes.Archive | FileAttribute2 == FileAttributes.Normal)
+                if ((FileAttribute2 & (FileAttributes.Hidden | FileAttributes.System |
+                        FileAttributes.Archive | FileAttributes.Normal)) != 0)
 
                     SizeAll=SizeAll+fi.Length;
             }
@@ -383,7 +385,7 @@ namespace ElectronicArchive.BLL
                     if (frmIndMyFile.StrMoveCopy == "Copy")
                     {
                         // Copy overwrites an existing archive file. Move throws if the target
-                        // exists, and the empty catch swallows that.
+                        // exists, and the catch reports that.
                         File.Copy(PathFile, cEntitiesConnectionString.FunArchiveFileAddress() + "\\" + NumDossier + "\\" + NumDossier + NameFolder + "\\" + StrNumCopy + cFileDialog.StrExtensionFile, true);
                          
                     }
@@ -395,9 +397,8 @@ namespace ElectronicArchive.BLL
                     // Ids are the highest Id within this dossier plus one.
                     EntityFiles.ID = (int?)(ObjcEasySQL.MaxInColumnWithCondition("tblFiles", "Id"," where NumDossier='"+SqlText(NumDossier)+"'") + 1);
                     EntityFiles.NumDossier = NumDossier;
-                    // NameFolder needs at least two characters; Right throws otherwise, and the
-                    // inner catch drops the record after the file was already placed.
-                    EntityFiles.NumFolder_tblDf =Convert.ToInt32(Right(NameFolder,2));
+                    // NameFolder is the section's IdDetail.
+                    EntityFiles.NumFolder_tblDf =Convert.ToInt32(NameFolder);
                     EntityFiles.NameFolder = NumDossier + NameFolder;
                     EntityFiles.NumFile = Left(StrNumCopy,14);
                     EntityFiles.Extension = cFileDialog.StrExtensionFile;
@@ -406,12 +407,12 @@ namespace ElectronicArchive.BLL
                 }
                 catch (Exception ee)
                 {
-
+                    new frmMessage(PathFile + " : " + ee.Message, "تایید", "خطا", "e").ShowDialog();
                 }
             }
             catch (Exception ee)
             {
-              
+                new frmMessage(PathFile + " : " + ee.Message, "تایید", "خطا", "e").ShowDialog();
             }
         }  
     }
