@@ -2,6 +2,7 @@ namespace ElectronicArchive
 {
     using System;
     using System.Collections.Generic;
+    using System.Linq;
     using System.Windows.Documents;
     using System.Windows.Ink;
     using System.Windows.Shapes;
@@ -24,7 +25,7 @@ namespace ElectronicArchive
         /// </summary>
         private Uri[] uriArray = new Uri[]
                                  {
-                                     new Uri("F:\\ElectronicArchive 90.2.21\\ElectronicArchive\\PL\\WPF\\Shape\\l-block.shp", UriKind.RelativeOrAbsolute)
+                                     new Uri(AppDomain.CurrentDomain.BaseDirectory + "PL\\WPF\\Shape\\l-block.shp", UriKind.RelativeOrAbsolute)
                                  };
 
         /// <summary>
@@ -91,10 +92,9 @@ namespace ElectronicArchive
         /// <param name="e">аргументы вызова.</param>
         private void shape_MouseLeftButtonDown(object sender, MouseButtonEventArgs e)
         {
-            // Room pins added in MapShapeReader_ReadCompleted also use this handler. When the
-            // sender is not a MapShape, nothing is updated and the message repeats the text from
-            // the last room shown.
-            MapShape shape = sender as MapShape;
+            // Room pins added in MapShapeReader_ReadCompleted also use this handler. A pin carries
+            // its room's data, so its room is the layer's shape with that data.
+            MapShape shape = sender as MapShape ?? this.informationLayer.Items.OfType<MapShape>().FirstOrDefault(room => room.ExtendedData == ((MapPinPoint)sender).ExtendedData);
             if (shape != null)
             {
                 this.UpdateRoomStatusInfo(shape);
