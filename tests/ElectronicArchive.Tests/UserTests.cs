@@ -113,6 +113,7 @@ namespace ElectronicArchive.Tests
             {
                 Assert.Equal(ElementVisibility.Visible, MainTests.Element(f, "btnDfbCompany").Visibility);
                 Assert.Equal(ElementVisibility.Collapsed, MainTests.Element(f, "btnDftDetailDossier").Visibility);
+                Assert.Equal(ElementVisibility.Collapsed, MainTests.Element(f, "GroupUser").Visibility);
             });
         }
 

@@ -194,17 +194,17 @@ namespace ElectronicArchive.PL
             }
             else
             {
-                if (!ObjUserRights.Where(d => d.Right_ID == 402).Any())
+                if (!ObjUserRights.Where(d => d.Right_ID == 401).Any())
                 {
                     this.GroupUser.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
                 }
                 else
                 {
-                    if (!ObjUserRights.Where(d => d.Right_ID == 40201).Any())
+                    if (!ObjUserRights.Where(d => d.Right_ID == 40101).Any())
                     {
                         this.btnUsrCreateUser.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
                     }
-                    if (!ObjUserRights.Where(d => d.Right_ID == 40202).Any())
+                    if (!ObjUserRights.Where(d => d.Right_ID == 40102).Any())
                     {
                         this.btnUsrVisibleAccess.Visibility = Telerik.WinControls.ElementVisibility.Collapsed;
                     }
