@@ -163,7 +163,7 @@ namespace ElectronicArchive.Tests
         }
 
         // btnDfbDossierLocation_Click: a field placed on the first page is saved for the user, drawn
-        // again, and cleared with the user's other places.
+        // again, and cleared with the user's other places; a size that is not a number is refused.
         [Fact]
         public void DossierLocation_SavesAFieldPlaceAndClearsIt()
         {
@@ -194,6 +194,10 @@ namespace ElectronicArchive.Tests
                     new object[] { ObjPlace.PageName, ObjPlace.TableName, ObjPlace.ColumnName, ObjPlace.LocationX, ObjPlace.LocationY, ObjPlace.SizeX, ObjPlace.SizeY, ObjPlace.IdentPage });
             }
             Assert.Contains(Page1.Controls.OfType<TextBox>(), t => t.Text == "نام مالک");
+            TextBox txtX = Find<TextBox>(ObjForm, "txtX");
+            txtX.Text = "x";
+            Assert.Contains("عدد", Modal.Run(() => typeof(frmDfbDossierLocation).GetMethod("txtX_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ObjForm, new object[] { txtX, new KeyEventArgs(Keys.Return) })).Single());
 
             Assert.Equal(new[] { "پاک شد" }, Modal.Run(() => Click(ObjForm, "btnClearThisUser")));
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())

@@ -213,16 +213,22 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         /// <summary>
         /// Both size boxes share this handler. txtX is the width and txtY the height. Enter resizes
-        /// only btn1, but ObjSize is what a save on any page stores. Non-numeric text throws from
-        /// Convert.ToInt32.
+        /// the placeholders of all three pages, and ObjSize is what a save on any page stores.
+        /// Non-numeric text is refused with a message and the size stays as it was.
         /// </summary>
         private void txtX_KeyDown(object sender, KeyEventArgs e)
         {
             if (e.KeyCode == Keys.Return)
             {
-                ObjSize.Height = Convert.ToInt32(txtY.Text);
-                ObjSize.Width = Convert.ToInt32(txtX.Text);
-                btn1.Size = ObjSize;
+                int IntHeight, IntWidth;
+                if (!int.TryParse(txtY.Text, out IntHeight) || !int.TryParse(txtX.Text, out IntWidth))
+                {
+                    new frmMessage("اندازه افقی و عمودی را به عدد وارد کنید", "تایید", "خطا", "e").ShowDialog();
+                    return;
+                }
+                ObjSize.Height = IntHeight;
+                ObjSize.Width = IntWidth;
+                btn1.Size = btn2.Size = btn3.Size = ObjSize;
             }
         }
 
@@ -256,8 +262,7 @@ namespace ElectronicArchive.PL.DefinitionBase
                 // the saved LocationX/Y are page coordinates.
                 btn1.Location = e.Location;
                 btn1.Text = rgv.CurrentRow.Cells[0].Value.ToString() + " - " + rgv.CurrentRow.Cells[1].Value.ToString();
-                ObjSize.Height = Convert.ToInt32(txtY.Text);
-                ObjSize.Width = Convert.ToInt32(txtX.Text);
+                ObjSize = new Size(Convert.ToInt32(txtX.Text), Convert.ToInt32(txtY.Text));
                 btn1.Size = ObjSize;
             }
             catch (Exception)
@@ -272,8 +277,7 @@ namespace ElectronicArchive.PL.DefinitionBase
                 btn2.Visible = true;
                 btn2.Location = e.Location;
                 btn2.Text = rgv.CurrentRow.Cells[0].Value.ToString() + " - " + rgv.CurrentRow.Cells[1].Value.ToString();
-                ObjSize.Height = Convert.ToInt32(txtY.Text);
-                ObjSize.Width = Convert.ToInt32(txtX.Text);
+                ObjSize = new Size(Convert.ToInt32(txtX.Text), Convert.ToInt32(txtY.Text));
                 btn2.Size = ObjSize;
             }
             catch (Exception)
@@ -288,8 +292,7 @@ namespace ElectronicArchive.PL.DefinitionBase
                 btn3.Visible = true;
                 btn3.Location = e.Location;
                 btn3.Text = rgv.CurrentRow.Cells[0].Value.ToString() + " - " + rgv.CurrentRow.Cells[1].Value.ToString();
-                ObjSize.Height = Convert.ToInt32(txtY.Text);
-                ObjSize.Width = Convert.ToInt32(txtX.Text);
+                ObjSize = new Size(Convert.ToInt32(txtX.Text), Convert.ToInt32(txtY.Text));
                 btn3.Size = ObjSize;
             }
             catch (Exception)
@@ -306,7 +309,8 @@ namespace ElectronicArchive.PL.DefinitionBase
             class1.FunCommandType("Delete From dbo.tblDossierLocation Where Username='" + (frmLogin.UsernameLogin ?? "").Replace("'", "''") + "'");
             new frmMessage("پاک شد", "تایید", "هشدار", "W").ShowDialog();
             // Clearing the pages also removes btn1 to btn3, so InitializeLoad recreates them and
-            // resets the size boxes to 300 by 30.
+            // resets the size boxes to 300 by 30. The removed buttons and text boxes are disposed.
+            foreach (Control ObjControl in new[] { Page1, Page2, Page3 }.SelectMany(k => k.Controls.Cast<Control>()).ToList()) ObjControl.Dispose();
             rpwMain.Controls["Page1"].Controls.Clear();
             rpwMain.Controls["Page2"].Controls.Clear();
             rpwMain.Controls["Page3"].Controls.Clear();
@@ -319,6 +323,7 @@ namespace ElectronicArchive.PL.DefinitionBase
             // Removes every user's positions, not only the current user's.
             class1.FunCommandType("truncate table dbo.tblDossierLocation");
             new frmMessage("پاک شد", "تایید", "هشدار", "W").ShowDialog();
+            foreach (Control ObjControl in new[] { Page1, Page2, Page3 }.SelectMany(k => k.Controls.Cast<Control>()).ToList()) ObjControl.Dispose();
             rpwMain.Controls["Page1"].Controls.Clear();
             rpwMain.Controls["Page2"].Controls.Clear();
             rpwMain.Controls["Page3"].Controls.Clear();
