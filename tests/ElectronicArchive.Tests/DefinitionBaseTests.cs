@@ -207,8 +207,9 @@ namespace ElectronicArchive.Tests
         }
 
         /// <summary>
-        /// A dossier with two imported files in a new section (NameFolder dossier + section, as the
-        /// import lays them out) and a second new section; the files lie in a new archive folder.
+        /// A dossier whose number begins with 0, with two imported files (.png, .jpg) in a new section
+        /// (NameFolder dossier + section, as the import lays them out) and a second new section; the
+        /// files lie in a new archive folder.
         /// </summary>
         static tblFile[] Dossier(out tblDfDossierDetail ObjTo)
         {
@@ -216,7 +217,7 @@ namespace ElectronicArchive.Tests
             // btnTo and btnBack show WinPage.Png from beside the program; under the test runner that is the runner's folder.
             string StrPage = Path.Combine(Application.StartupPath, "WinPage.Png");
             if (!File.Exists(StrPage)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPage.Png"), StrPage);
-            string StrDossier = (10000000 + DateTime.Now.Ticks % 90000000).ToString();
+            string StrDossier = "0" + (1000000 + DateTime.Now.Ticks % 9000000);
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {
                 tblDfDossierDetail ObjFrom = new tblDfDossierDetail { NameDetail = "از " + StrDossier, NameFolder = "a" + Unique() };
@@ -226,7 +227,7 @@ namespace ElectronicArchive.Tests
                 ObjEntity.SaveChanges();
                 string StrFolder = StrDossier + ObjFrom.IdDetail;
                 tblFile[] ObjFiles = new[] { "001", "002" }.Select(n => new tblFile { ID = 1, NumDossier = StrDossier, NameFolder = StrFolder,
-                    NumFile = StrFolder + n, NumFolder_tblDf = ObjFrom.IdDetail, Extension = ".png" }).ToArray();
+                    NumFile = StrFolder + n, NumFolder_tblDf = ObjFrom.IdDetail, Extension = n == "001" ? ".png" : ".jpg" }).ToArray();
                 Directory.CreateDirectory(Path.Combine(cEntitiesConnectionString.ArchiveFileAddress, StrDossier, StrFolder));
                 foreach (tblFile ObjFile in ObjFiles)
                 {
@@ -253,7 +254,8 @@ namespace ElectronicArchive.Tests
         }
 
         // btnArrange_Click / radButtonElement3_Click: the second file moved up and saved takes the
-        // first one's number, and the first the second's.
+        // first one's number and extension, and the first the second's, leading zero kept. Up on the empty form
+        // does nothing; a file missing from the archive is reported, not made.
         [Fact]
         public void Move_FileMovedUpSavesTheNewOrder()
         {
@@ -262,21 +264,27 @@ namespace ElectronicArchive.Tests
             int IntRows = 0;
             List<string> ObjMessages = Run(() => new frmDfbMove().ShowDialog(), f =>
             {
+                Click(f, "btnUp");
                 Arrange(f, ObjFiles[0], ObjTo);
                 RadGridView rgv1 = Find<RadGridView>(f, "rgv1");
                 IntRows = rgv1.Rows.Count;
+                File.Delete(FilePath(ObjFiles[0], ObjFiles[0].NameFolder));
+                ClickRow(f, "rgv1", r => (int)r.Cells["Iden"].Value == ObjFiles[0].Iden);
                 rgv1.CurrentRow = rgv1.Rows.First(r => (int)r.Cells["Iden"].Value == ObjFiles[1].Iden);
                 Click(f, "btnUp");
                 Click(f, "btnOk");
                 f.Close();
             });
             Assert.Equal(2, IntRows);
-            Assert.Equal(new[] { "اطلاعات ثبت شد" }, ObjMessages);
+            Assert.Equal(2, ObjMessages.Count);
+            Assert.Equal("اطلاعات ثبت شد", ObjMessages[1]);
+            Assert.False(File.Exists(FilePath(ObjFiles[0], ObjFiles[0].NameFolder)));
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {
                 int IntFirst = ObjFiles[0].Iden, IntSecond = ObjFiles[1].Iden;
-                Assert.Equal(ObjFiles[0].NumFile, ObjEntity.tblFiles.Single(k => k.Iden == IntSecond).NumFile);
-                Assert.Equal(ObjFiles[1].NumFile, ObjEntity.tblFiles.Single(k => k.Iden == IntFirst).NumFile);
+                tblFile ObjSecond = ObjEntity.tblFiles.Single(k => k.Iden == IntSecond), ObjFirst = ObjEntity.tblFiles.Single(k => k.Iden == IntFirst);
+                Assert.Equal(ObjFiles[0].NumFile + ObjFiles[0].Extension, ObjSecond.NumFile + ObjSecond.Extension);
+                Assert.Equal(ObjFiles[1].NumFile + ObjFiles[1].Extension, ObjFirst.NumFile + ObjFirst.Extension);
             }
         }
 

@@ -134,24 +134,30 @@ namespace ElectronicArchive.PL.DefinitionBase
         }
 
         /// <summary>
-        /// Does nothing on the first row going up or the last row going down. Only the column 3
-        /// values swap, and the selection then follows to the neighbouring row.
+        /// Does nothing with no current row, on the first row going up or the last row going down.
+        /// Only the column 3 and 5 values (file name and extension) swap, and the selection then
+        /// follows to the neighbouring row.
         /// </summary>
         private void MoveRow(bool moveUp)
         {
-            long temp = Convert.ToInt64(rgv1.CurrentRow.Cells[3].Value);
+            if (rgv1.CurrentRow == null)
+                return;
+            object temp = rgv1.CurrentRow.Cells[3].Value;
             int currentRow = rgv1.CurrentRow.Index;
             if (moveUp ? currentRow == 0 : currentRow >= rgv1.Rows.Count - 1)
                 return;
 
             int nextRow = moveUp ? currentRow - 1 : currentRow + 1;
-            long value = moveUp ?
-                    Convert.ToInt64(rgv1.Rows[currentRow - 1].Cells[3].Value) :
-                Convert.ToInt64(rgv1.Rows[currentRow + 1].Cells[3].Value);
+            object value = moveUp ?
+                    rgv1.Rows[currentRow - 1].Cells[3].Value :
+                rgv1.Rows[currentRow + 1].Cells[3].Value;
 
             this.rgv1.Rows[currentRow].Cells[3].Value = value;
 
             this.rgv1.Rows[nextRow].Cells[3].Value = temp;
+            object extension = rgv1.Rows[currentRow].Cells[5].Value;
+            this.rgv1.Rows[currentRow].Cells[5].Value = rgv1.Rows[nextRow].Cells[5].Value;
+            this.rgv1.Rows[nextRow].Cells[5].Value = extension;
 
             rgv1.CurrentRow = rgv1.Rows[nextRow];
         }
@@ -410,10 +416,16 @@ namespace ElectronicArchive.PL.DefinitionBase
                 // ".jpg", the result is "D:\Arc\12\A\scan1.jpg". Cell 5 is appended with no
                 // separator.
                 string address = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + rgv1.CurrentRow.Cells[2].Value.ToString() + "\\" + rgv1.CurrentRow.Cells[3].Value.ToString() + rgv1.CurrentRow.Cells[5].Value.ToString();
-                FileStream val2 = new FileStream(address, FileMode.OpenOrCreate, FileAccess.ReadWrite);
-                pictureBox1.Image = Image.FromStream(val2);
-                val2.Dispose();
-                val2.Close();
+                try
+                {
+                    using (FileStream val2 = new FileStream(address, FileMode.Open, FileAccess.Read))
+                        pictureBox1.Image = new Bitmap(Image.FromStream(val2));
+                }
+                catch (Exception ex)
+                {
+                    new frmMessage(ex.Message, "تایید", "خطا", "e").ShowDialog();
+                    return;
+                }
 
 
                 // Which move button is enabled records which grid was clicked last. btnMax relies
@@ -428,10 +440,16 @@ namespace ElectronicArchive.PL.DefinitionBase
             if (e.RowIndex >= 0)
             {
                 string address = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + rgv2.CurrentRow.Cells[2].Value.ToString() + "\\" + rgv2.CurrentRow.Cells[3].Value.ToString() + rgv2.CurrentRow.Cells[5].Value.ToString();
-                FileStream val2 = new FileStream(address, FileMode.OpenOrCreate, FileAccess.ReadWrite);
-                pictureBox1.Image = Image.FromStream(val2);
-                val2.Dispose();
-                val2.Close();
+                try
+                {
+                    using (FileStream val2 = new FileStream(address, FileMode.Open, FileAccess.Read))
+                        pictureBox1.Image = new Bitmap(Image.FromStream(val2));
+                }
+                catch (Exception ex)
+                {
+                    new frmMessage(ex.Message, "تایید", "خطا", "e").ShowDialog();
+                    return;
+                }
 
 
                 btnBack.Enabled = true;
