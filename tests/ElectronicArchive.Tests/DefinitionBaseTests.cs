@@ -289,7 +289,8 @@ namespace ElectronicArchive.Tests
         }
 
         // The same form: a file previewed, enlarged, and moved to the other section moves on disk
-        // into that section's folder, and its record follows.
+        // into that section's folder, and its record follows; the grids keep their columns. A
+        // dossier number typed but not loaded does not take the next file elsewhere.
         [Fact]
         public void Move_FileMovedToAnotherSectionMovesOnDisk()
         {
@@ -298,6 +299,7 @@ namespace ElectronicArchive.Tests
             bool Previewed = false;
             string StrFullScreen = null;
             int IntMoved = 0;
+            string StrColumns = null;
             List<string> ObjMessages = Run(() => new frmDfbMove().ShowDialog(), f =>
             {
                 if (f is frmShdFullScreen)
@@ -312,13 +314,19 @@ namespace ElectronicArchive.Tests
                 Click(f, "btnMax");
                 Click(f, "btnTo");
                 IntMoved = Find<RadGridView>(f, "rgv2").Rows.Count;
+                StrColumns = string.Join("|", Find<RadGridView>(f, "rgv1").Columns.Where(c => c.IsVisible).Select(c => c.HeaderText));
+                ClickRow(f, "rgv1", r => (int)r.Cells["Iden"].Value == ObjFiles[1].Iden);
+                Find<Control>(f, "txtNumDossier").Text = "9" + ObjFiles[1].NumDossier;
+                Click(f, "btnTo");
                 f.Close();
             });
             Assert.True(Previewed);
             Assert.EndsWith(ObjFiles[0].NumFile + ".png", StrFullScreen);
-            Assert.Equal(new[] { "جایجایی با موفقیت انجام شد" }, ObjMessages);
+            Assert.Equal(new[] { "جایجایی با موفقیت انجام شد", "جایجایی با موفقیت انجام شد" }, ObjMessages);
             Assert.Equal(1, IntMoved);
+            Assert.Equal("ردیف|نام فایل", StrColumns);
             Assert.True(File.Exists(FilePath(ObjFiles[0], ObjTo.NameFolder)));
+            Assert.True(File.Exists(FilePath(ObjFiles[1], ObjTo.NameFolder)));
             Assert.False(File.Exists(FilePath(ObjFiles[0], ObjFiles[0].NameFolder)));
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {

@@ -180,11 +180,13 @@ namespace ElectronicArchive.PL.DefinitionBase
             rgv2.Columns[0].HeaderText = "ردیف";
             rgv2.Columns[3].HeaderText = "نام فایل";
             rgv2.Columns[3].ReadOnly = true;
+            rgv2.Columns[0].ReadOnly = true;
             rgv2.Columns[2].IsVisible = false;
             rgv2.Columns[1].IsVisible = false;
             rgv2.Columns[4].IsVisible = false;
             rgv2.Columns[5].IsVisible = false;
             rgv2.Columns[6].IsVisible = false;
+            rgv2.Columns[7].IsVisible = false;
 
             // The form width follows the toggle: 829 with both grids visible, 503 with only the
             // first.
@@ -372,6 +374,17 @@ namespace ElectronicArchive.PL.DefinitionBase
                 {
                     this.rgv1.Rows[i].Cells[0].Value = i;
                 }
+
+                rgv1.Columns[0].HeaderText = "ردیف";
+                rgv1.Columns[3].HeaderText = "نام فایل";
+                rgv1.Columns[3].ReadOnly = true;
+                rgv1.Columns[0].ReadOnly = true;
+                rgv1.Columns[2].IsVisible = false;
+                rgv1.Columns[1].IsVisible = false;
+                rgv1.Columns[4].IsVisible = false;
+                rgv1.Columns[5].IsVisible = false;
+                rgv1.Columns[6].IsVisible = false;
+                rgv1.Columns[7].IsVisible = false;
             }
         }
         private void cmbDossier2_SelectedIndexChanged(object sender, EventArgs e)
@@ -391,11 +404,13 @@ namespace ElectronicArchive.PL.DefinitionBase
                 rgv2.Columns[0].HeaderText = "ردیف";
                 rgv2.Columns[3].HeaderText = "نام فایل";
                 rgv2.Columns[3].ReadOnly = true;
+                rgv2.Columns[0].ReadOnly = true;
                 rgv2.Columns[2].IsVisible = false;
                 rgv2.Columns[1].IsVisible = false;
                 rgv2.Columns[4].IsVisible = false;
                 rgv2.Columns[5].IsVisible = false;
                 rgv2.Columns[6].IsVisible = false;
+                rgv2.Columns[7].IsVisible = false;
             }
         }
 
@@ -465,12 +480,12 @@ namespace ElectronicArchive.PL.DefinitionBase
             // dossier folder.
             string chng = ObjEntity.tblDfDossierDetails.Where(l => l.IdDetail == cmd2a).FirstOrDefault().NameFolder;
             string srcPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + rgv1.CurrentRow.Cells[2].Value.ToString() + "\\" + rgv1.CurrentRow.Cells[3].Value.ToString() + rgv1.CurrentRow.Cells[5].Value.ToString();
-            string toPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + txtNumDossier.Text + "\\" + chng + "\\" + rgv1.CurrentRow.Cells[3].Value.ToString() + rgv1.CurrentRow.Cells[5].Value.ToString();
+            string toPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + chng + "\\" + rgv1.CurrentRow.Cells[3].Value.ToString() + rgv1.CurrentRow.Cells[5].Value.ToString();
 
             // CreateDirectory does nothing if the folder already exists. File.Move throws if a
             // file with the same name is already there, and in that case the record is not
             // touched.
-            System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + txtNumDossier.Text + "\\" + chng);
+            System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + chng);
 
             // The file is moved on disk before the record changes. If no record matches the Iden
             // key below, the file has moved while the database still holds its old folder.
@@ -504,9 +519,9 @@ namespace ElectronicArchive.PL.DefinitionBase
             string chng = ObjEntity.tblDfDossierDetails.Where(l => l.IdDetail == cmd2a).FirstOrDefault().NameFolder;
 
             string srcPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + rgv2.CurrentRow.Cells[2].Value.ToString() + "\\" + rgv2.CurrentRow.Cells[3].Value.ToString() + rgv2.CurrentRow.Cells[5].Value.ToString();
-            string toPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + txtNumDossier.Text + "\\" + chng + "\\" + rgv2.CurrentRow.Cells[3].Value.ToString() + rgv2.CurrentRow.Cells[5].Value.ToString();
+            string toPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + chng + "\\" + rgv2.CurrentRow.Cells[3].Value.ToString() + rgv2.CurrentRow.Cells[5].Value.ToString();
 
-            System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + txtNumDossier.Text + "\\" + chng);
+            System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + chng);
 
             System.IO.File.Move(srcPath, toPath);
             tblFile Files1 = new tblFile();
