@@ -163,7 +163,7 @@ namespace ElectronicArchive.Tests
         }
 
         // btnDfbDossierLocation_Click: a field placed on the first page is saved for the user, drawn
-        // again, and cleared with the user's other places.
+        // again, and cleared with the user's other places; a size that is not a number is refused.
         [Fact]
         public void DossierLocation_SavesAFieldPlaceAndClearsIt()
         {
@@ -194,6 +194,10 @@ namespace ElectronicArchive.Tests
                     new object[] { ObjPlace.PageName, ObjPlace.TableName, ObjPlace.ColumnName, ObjPlace.LocationX, ObjPlace.LocationY, ObjPlace.SizeX, ObjPlace.SizeY, ObjPlace.IdentPage });
             }
             Assert.Contains(Page1.Controls.OfType<TextBox>(), t => t.Text == "نام مالک");
+            TextBox txtX = Find<TextBox>(ObjForm, "txtX");
+            txtX.Text = "x";
+            Assert.Contains("عدد", Modal.Run(() => typeof(frmDfbDossierLocation).GetMethod("txtX_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                .Invoke(ObjForm, new object[] { txtX, new KeyEventArgs(Keys.Return) })).Single());
 
             Assert.Equal(new[] { "پاک شد" }, Modal.Run(() => Click(ObjForm, "btnClearThisUser")));
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
@@ -203,8 +207,9 @@ namespace ElectronicArchive.Tests
         }
 
         /// <summary>
-        /// A dossier with two imported files in a new section (NameFolder dossier + section, as the
-        /// import lays them out) and a second new section; the files lie in a new archive folder.
+        /// A dossier whose number begins with 0, with two imported files (.png, .jpg) in a new section
+        /// (NameFolder dossier + section, as the import lays them out) and a second new section; the
+        /// files lie in a new archive folder.
         /// </summary>
         static tblFile[] Dossier(out tblDfDossierDetail ObjTo)
         {
@@ -212,7 +217,7 @@ namespace ElectronicArchive.Tests
             // btnTo and btnBack show WinPage.Png from beside the program; under the test runner that is the runner's folder.
             string StrPage = Path.Combine(Application.StartupPath, "WinPage.Png");
             if (!File.Exists(StrPage)) File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "WinPage.Png"), StrPage);
-            string StrDossier = (10000000 + DateTime.Now.Ticks % 90000000).ToString();
+            string StrDossier = "0" + (1000000 + DateTime.Now.Ticks % 9000000);
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {
                 tblDfDossierDetail ObjFrom = new tblDfDossierDetail { NameDetail = "از " + StrDossier, NameFolder = "a" + Unique() };
@@ -222,7 +227,7 @@ namespace ElectronicArchive.Tests
                 ObjEntity.SaveChanges();
                 string StrFolder = StrDossier + ObjFrom.IdDetail;
                 tblFile[] ObjFiles = new[] { "001", "002" }.Select(n => new tblFile { ID = 1, NumDossier = StrDossier, NameFolder = StrFolder,
-                    NumFile = StrFolder + n, NumFolder_tblDf = ObjFrom.IdDetail, Extension = ".png" }).ToArray();
+                    NumFile = StrFolder + n, NumFolder_tblDf = ObjFrom.IdDetail, Extension = n == "001" ? ".png" : ".jpg" }).ToArray();
                 Directory.CreateDirectory(Path.Combine(cEntitiesConnectionString.ArchiveFileAddress, StrDossier, StrFolder));
                 foreach (tblFile ObjFile in ObjFiles)
                 {
@@ -249,7 +254,8 @@ namespace ElectronicArchive.Tests
         }
 
         // btnArrange_Click / radButtonElement3_Click: the second file moved up and saved takes the
-        // first one's number, and the first the second's.
+        // first one's number and extension, and the first the second's, leading zero kept. Up on the empty form
+        // does nothing; a file missing from the archive is reported, not made.
         [Fact]
         public void Move_FileMovedUpSavesTheNewOrder()
         {
@@ -258,26 +264,33 @@ namespace ElectronicArchive.Tests
             int IntRows = 0;
             List<string> ObjMessages = Run(() => new frmDfbMove().ShowDialog(), f =>
             {
+                Click(f, "btnUp");
                 Arrange(f, ObjFiles[0], ObjTo);
                 RadGridView rgv1 = Find<RadGridView>(f, "rgv1");
                 IntRows = rgv1.Rows.Count;
+                File.Delete(FilePath(ObjFiles[0], ObjFiles[0].NameFolder));
+                ClickRow(f, "rgv1", r => (int)r.Cells["Iden"].Value == ObjFiles[0].Iden);
                 rgv1.CurrentRow = rgv1.Rows.First(r => (int)r.Cells["Iden"].Value == ObjFiles[1].Iden);
                 Click(f, "btnUp");
                 Click(f, "btnOk");
                 f.Close();
             });
             Assert.Equal(2, IntRows);
-            Assert.Equal(new[] { "اطلاعات ثبت شد" }, ObjMessages);
+            Assert.Equal(2, ObjMessages.Count);
+            Assert.Equal("اطلاعات ثبت شد", ObjMessages[1]);
+            Assert.False(File.Exists(FilePath(ObjFiles[0], ObjFiles[0].NameFolder)));
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {
                 int IntFirst = ObjFiles[0].Iden, IntSecond = ObjFiles[1].Iden;
-                Assert.Equal(ObjFiles[0].NumFile, ObjEntity.tblFiles.Single(k => k.Iden == IntSecond).NumFile);
-                Assert.Equal(ObjFiles[1].NumFile, ObjEntity.tblFiles.Single(k => k.Iden == IntFirst).NumFile);
+                tblFile ObjSecond = ObjEntity.tblFiles.Single(k => k.Iden == IntSecond), ObjFirst = ObjEntity.tblFiles.Single(k => k.Iden == IntFirst);
+                Assert.Equal(ObjFiles[0].NumFile + ObjFiles[0].Extension, ObjSecond.NumFile + ObjSecond.Extension);
+                Assert.Equal(ObjFiles[1].NumFile + ObjFiles[1].Extension, ObjFirst.NumFile + ObjFirst.Extension);
             }
         }
 
         // The same form: a file previewed, enlarged, and moved to the other section moves on disk
-        // into that section's folder, and its record follows.
+        // into that section's folder, and its record follows; the grids keep their columns. A
+        // dossier number typed but not loaded does not take the next file elsewhere.
         [Fact]
         public void Move_FileMovedToAnotherSectionMovesOnDisk()
         {
@@ -286,6 +299,7 @@ namespace ElectronicArchive.Tests
             bool Previewed = false;
             string StrFullScreen = null;
             int IntMoved = 0;
+            string StrColumns = null;
             List<string> ObjMessages = Run(() => new frmDfbMove().ShowDialog(), f =>
             {
                 if (f is frmShdFullScreen)
@@ -300,13 +314,19 @@ namespace ElectronicArchive.Tests
                 Click(f, "btnMax");
                 Click(f, "btnTo");
                 IntMoved = Find<RadGridView>(f, "rgv2").Rows.Count;
+                StrColumns = string.Join("|", Find<RadGridView>(f, "rgv1").Columns.Where(c => c.IsVisible).Select(c => c.HeaderText));
+                ClickRow(f, "rgv1", r => (int)r.Cells["Iden"].Value == ObjFiles[1].Iden);
+                Find<Control>(f, "txtNumDossier").Text = "9" + ObjFiles[1].NumDossier;
+                Click(f, "btnTo");
                 f.Close();
             });
             Assert.True(Previewed);
             Assert.EndsWith(ObjFiles[0].NumFile + ".png", StrFullScreen);
-            Assert.Equal(new[] { "جایجایی با موفقیت انجام شد" }, ObjMessages);
+            Assert.Equal(new[] { "جایجایی با موفقیت انجام شد", "جایجایی با موفقیت انجام شد" }, ObjMessages);
             Assert.Equal(1, IntMoved);
+            Assert.Equal("ردیف|نام فایل", StrColumns);
             Assert.True(File.Exists(FilePath(ObjFiles[0], ObjTo.NameFolder)));
+            Assert.True(File.Exists(FilePath(ObjFiles[1], ObjTo.NameFolder)));
             Assert.False(File.Exists(FilePath(ObjFiles[0], ObjFiles[0].NameFolder)));
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {
