@@ -315,9 +315,17 @@ namespace ElectronicArchive.Tests
                     ObjInsert.label1.Text = "tblDossierDetail";
                     ObjInsert.rgv.Rows.Add("NumDossier", "", StrDossier);
                     ObjInsert.ShowDialog();
-                }, f => { if (f is frmRowInsertFaskh) Ctl<RadButton>(f, "btnOkPart").PerformClick(); else { ObjRefusals.Add(f); f.Close(); } });
+                }, f => { if (f is frmRowInsertFaskh) Ctl<RadButton>(f, "btnOkPart").PerformClick(); else { ObjRefusals.Add(f); f.Close(); Application.OpenForms.OfType<frmRowInsertFaskh>().Single().Close(); } });
             Assert.Single(ObjRefusals);
             Assert.Single(Rows("Select NumDossier From tblDossierDetail Where NumDossier = '" + StrDossier + "'"));
+
+            // A combo field whose value cell is empty (null) opens its picker, in either editor.
+            foreach (RadForm ObjEditor in new RadForm[] { new frmRowInsertFaskh(), new frmRowInsert() })
+            {
+                RadGridView ObjRows = Ctl<RadGridView>(ObjEditor, "rgv");
+                ObjRows.Rows.Add("Kind" + StrDossier, "", null);
+                Assert.Empty(Modal.Run(() => Call(ObjEditor, "rgv_CellBeginEdit", ObjRows, new GridViewCellCancelEventArgs(ObjRows.Rows[0], ObjRows.Columns["Value_Col"]))));
+            }
 
             rgv.CurrentRow = rgv.Rows[0];
             Assert.Empty(Modal.Run(() => Ctl<RadButton>(ObjForm, "btnEditRow").PerformClick(), f =>

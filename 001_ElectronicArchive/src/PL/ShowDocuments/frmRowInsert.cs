@@ -46,13 +46,14 @@ namespace ElectronicArchive.PL.ShowDocuments
                 List<tblDossierMapping> Lstobj = new List<tblDossierMapping>();
                 string StrTableName = e.Row.Cells["Name_Col"].Value.ToString();
                 Lstobj = ObjEntity.tblDossierMappings.Where(k => k.Name == StrTableName).ToList();
+                ObjEntity.Dispose();
                 if (Lstobj.ElementAt(0).ReadField == "r")
                 {
                     e.Cancel = true;
                 }
                 if (Lstobj.ElementAt(0).ReadField == "rr")
                 {
-                    if (e.Row.Cells["Value_Col"].Value == (object)"")
+                    if ((e.Row.Cells["Value_Col"].Value as string) == "")
                     {
 
                     }
@@ -67,8 +68,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                     frmSelectComboinsert frm = new frmSelectComboinsert();
 
                     frmSelectComboinsert.ComboName = StrTableName;
-                    frmSelectComboinsert.Combotext = e.Row.Cells["Value_Col"].Value.ToString();
-                    frmSelectComboinsert.ComboResult = e.Row.Cells["Value_Col"].Value.ToString();
+                    frmSelectComboinsert.Combotext = Convert.ToString(e.Row.Cells["Value_Col"].Value);
+                    frmSelectComboinsert.ComboResult = Convert.ToString(e.Row.Cells["Value_Col"].Value);
                     frm.ShowDialog();
                     if (frm.DialogResult == DialogResult.OK)
                     {

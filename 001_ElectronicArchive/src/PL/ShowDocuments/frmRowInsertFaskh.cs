@@ -50,21 +50,24 @@ namespace ElectronicArchive.PL.ShowDocuments
             MyInserttext = MyInserttext + "(" + Mycol + ") VALUES (" + MyValue + ")";
             try
             {
-                SqlConnection con = new SqlConnection(cEntitiesConnectionString.getConnectionString());
-                con.Open();
-                SqlCommand cmd = new SqlCommand(MyInserttext, con);
-                for (int j = 0; j < MyParams.Count; j++)
+                using (SqlConnection con = new SqlConnection(cEntitiesConnectionString.getConnectionString()))
                 {
-                    cmd.Parameters.AddWithValue("@p" + j, MyParams[j]);
+                    con.Open();
+                    SqlCommand cmd = new SqlCommand(MyInserttext, con);
+                    for (int j = 0; j < MyParams.Count; j++)
+                    {
+                        cmd.Parameters.AddWithValue("@p" + j, MyParams[j]);
+                    }
+                    cmd.ExecuteNonQuery();
+                    con.Close();
                 }
-                cmd.ExecuteNonQuery();
-                con.Close();
             }
             catch (Exception)
             {
                 // One message covers both a lost connection and an already-registered dossier. The
-                // form still closes with OK below.
+                // form stays open, so the entry can be corrected, and closes with OK only once saved.
                 MessageBox.Show("ارتباط با سرور قطع می باشد یا این پرونده قبلا ثبت شده است");
+                return;
             }
             DialogResult = DialogResult.OK;
             this.Close();
@@ -77,6 +80,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                 List<tblDossierMapping> myGetfield = new List<tblDossierMapping>();
                 string StrTableName = e.Row.Cells["Name_Col"].Value.ToString();
                 myGetfield = ObjEntity.tblDossierMappings.Where(k => k.Name == StrTableName).ToList();
+                ObjEntity.Dispose();
                 tblDossierMapping EntityTableMapping = new tblDossierMapping();
                 // ElementAt(0) throws when Name_Col has no tblDossierMapping row. Fields marked
                 // "r" are never editable.
@@ -96,11 +100,10 @@ namespace ElectronicArchive.PL.ShowDocuments
                 if (myGetfield.ElementAt(0).TypeField == "c")
                 {
                     frmSelectComboinsert vSelectCombo = new frmSelectComboinsert();
-                    // Picker input and result travel through static fields. Value.ToString()
-                    // throws on a null cell.
+                    // Picker input and result travel through static fields; a null cell gives "".
                     frmSelectComboinsert.ComboName = StrTableName;
-                    frmSelectComboinsert.Combotext = e.Row.Cells["Value_Col"].Value.ToString();
-                    frmSelectComboinsert.ComboResult = e.Row.Cells["Value_Col"].Value.ToString();
+                    frmSelectComboinsert.Combotext = Convert.ToString(e.Row.Cells["Value_Col"].Value);
+                    frmSelectComboinsert.ComboResult = Convert.ToString(e.Row.Cells["Value_Col"].Value);
                     vSelectCombo.ShowDialog();
                     if (vSelectCombo.DialogResult == DialogResult.OK)
                     {
