@@ -88,7 +88,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                     scalablePictureBox1.Visible = false;
                 }
                 catch (Exception ex)
-                { }
+                { new frmMessage(ex.Message, "تایید", "خطا", "e").ShowDialog(); }
 
                 try
                 {
@@ -213,8 +213,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                         previewHandlerHost.Visible = false;
                         scalablePictureBox1.Visible = true;
                         #region نمایش عکس و فعال سازی دکمه تمام صفحه
-                        FileStream objFileStream = new FileStream(PathImage, System.IO.FileMode.OpenOrCreate, FileAccess.Read);
-                        scalablePictureBox1.Picture = Image.FromStream(objFileStream);
+                        MemoryStream objFileStream = new MemoryStream(File.ReadAllBytes(PathImage));
+                        scalablePictureBox1.Picture = new Bitmap(Image.FromStream(objFileStream));
                         scalablePictureBox1.Visible = true;
                         objFileStream.Dispose();
                         objFileStream.Close();
@@ -227,8 +227,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                         previewHandlerHost.Visible = false;
                         scalablePictureBox1.Visible = true;
                         #region نمایش عکس و فعال سازی دکمه تمام صفحه
-                        FileStream objFileStream = new FileStream(PathImage, System.IO.FileMode.OpenOrCreate, FileAccess.Read);
-                        scalablePictureBox1.Picture = Image.FromStream(objFileStream);
+                        MemoryStream objFileStream = new MemoryStream(File.ReadAllBytes(PathImage));
+                        scalablePictureBox1.Picture = new Bitmap(Image.FromStream(objFileStream));
                         scalablePictureBox1.Visible = true;
                         objFileStream.Dispose();
                         objFileStream.Close();
@@ -246,8 +246,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                         previewHandlerHost.Visible = false;
                         scalablePictureBox1.Visible = true;
                         #region نمایش عکس و فعال سازی دکمه تمام صفحه
-                        FileStream objFileStream = new FileStream(PathImage, System.IO.FileMode.OpenOrCreate, FileAccess.Read);
-                        scalablePictureBox1.Picture = Image.FromStream(objFileStream);
+                        MemoryStream objFileStream = new MemoryStream(File.ReadAllBytes(PathImage));
+                        scalablePictureBox1.Picture = new Bitmap(Image.FromStream(objFileStream));
                         scalablePictureBox1.Visible = true;
                         objFileStream.Dispose();
                         objFileStream.Close();
@@ -296,7 +296,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                     txtDossierId.Text = frmTreeView.StrDossirId;
                     btnSearch.PerformClick();
                     frmTreeView.StrDossirId = string.Empty;
-                    rgv.Rows[0].IsCurrent = true;
+                    if (rgv.RowCount > 0)
+                        rgv.Rows[0].IsCurrent = true;
                     for (int i = 0; i < rgv.RowCount; i++)
                     {
                         if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmTreeView.PaperNum.ToString())
@@ -316,7 +317,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                     txtDossierId.Text = frmTreeViewEdit.StrDossirId;
                     btnSearch.PerformClick();
                     frmTreeViewEdit.StrDossirId = string.Empty;
-                    rgv.Rows[0].IsCurrent = true;
+                    if (rgv.RowCount > 0)
+                        rgv.Rows[0].IsCurrent = true;
                     for (int i = 0; i < rgv.RowCount; i++)
                     {
                         if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmTreeViewEdit.PaperNum.ToString())
@@ -336,7 +338,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                     txtDossierId.Text = frmShdSearchDetail.StrDossirId;
                     btnSearch.PerformClick();
                     frmShdSearchDetail.StrDossirId = string.Empty;
-                    rgv.Rows[0].IsCurrent = true;
+                    if (rgv.RowCount > 0)
+                        rgv.Rows[0].IsCurrent = true;
                     for (int i = 0; i < rgv.RowCount; i++)
                     {
                         if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmShdSearchDetail.PaperNum.ToString())
@@ -356,8 +359,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                             PathImage = (cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
                          + @"\" + rgv.CurrentRow.Cells[5].Value.ToString() + @"\" + rgv.CurrentRow.Cells[2].Value.ToString()
                          + rgv.CurrentRow.Cells[3].Value.ToString());
-                            FileStream objFileStream = new FileStream(PathImage, System.IO.FileMode.OpenOrCreate, FileAccess.Read);
-                            scalablePictureBox1.Picture = Image.FromStream(objFileStream);
+                            MemoryStream objFileStream = new MemoryStream(File.ReadAllBytes(PathImage));
+                            scalablePictureBox1.Picture = new Bitmap(Image.FromStream(objFileStream));
                             this.ActiveControl = scalablePictureBox1.PictureBox;
                             objFileStream.Dispose();
                             objFileStream.Close();
@@ -406,10 +409,10 @@ namespace ElectronicArchive.PL.ShowDocuments
 
         private void printDocument1_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            Image img = Image.FromFile((cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
+            using (Image img = Image.FromFile((cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
                      + @"\" + rgv.CurrentRow.Cells[5].Value.ToString() + @"\" + rgv.CurrentRow.Cells[2].Value.ToString()
-                     + rgv.CurrentRow.Cells[3].Value.ToString()).Replace('\\', Path.DirectorySeparatorChar));
-            e.Graphics.DrawImage(img, e.PageBounds);
+                     + rgv.CurrentRow.Cells[3].Value.ToString()).Replace('\\', Path.DirectorySeparatorChar)))
+                e.Graphics.DrawImage(img, e.PageBounds);
 
             e.HasMorePages = false;
         }
@@ -425,10 +428,10 @@ namespace ElectronicArchive.PL.ShowDocuments
 
         private void printDocument2_PrintPage(object sender, System.Drawing.Printing.PrintPageEventArgs e)
         {
-            Image img = Image.FromFile((cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
+            using (Image img = Image.FromFile((cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.CurrentRow.Cells[1].Value.ToString()
                      + @"\" + rgv.CurrentRow.Cells[5].Value.ToString() + @"\" + rgv.CurrentRow.Cells[2].Value.ToString()
-                     + rgv.CurrentRow.Cells[3].Value.ToString()).Replace('\\', Path.DirectorySeparatorChar));
-            e.Graphics.DrawImage(img, new Point(0, 0));
+                     + rgv.CurrentRow.Cells[3].Value.ToString()).Replace('\\', Path.DirectorySeparatorChar)))
+                e.Graphics.DrawImage(img, new Point(0, 0));
 
         }
 
