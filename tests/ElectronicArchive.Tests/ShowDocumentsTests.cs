@@ -70,7 +70,7 @@ namespace ElectronicArchive.Tests
         {
             string StrTable = "tblT" + u;
             Execute("Create Table " + StrTable + " (NumDossier nvarchar(255) NULL, NumPaper nvarchar(255) NULL, Kind" + u
-                + " nvarchar(255) NULL, Owner nvarchar(255) NULL, DateSet nvarchar(255) NULL, Ident int IDENTITY(1,1) NOT NULL PRIMARY KEY)");
+                + " nvarchar(255) NULL, Owner nvarchar(255) NULL, DateSet nvarchar(255) NULL, MantagheID nvarchar(255) NULL, Ident int IDENTITY(1,1) NOT NULL PRIMARY KEY)");
             Execute("Create Table Kind" + u + " (IDCell int NULL, TextCell nvarchar(255) NULL)");
             Execute("Insert Into Kind" + u + " (IDCell, TextCell) Values (1, N'مسکونی')");
             Execute("Insert Into Kind" + u + " (IDCell, TextCell) Values (2, N'تجاری')");
@@ -234,14 +234,14 @@ namespace ElectronicArchive.Tests
             int IntSection = Section("tree" + StrDossier, true);
             Page(StrDossier, IntSection, 1);
             string StrPaper = Page(StrDossier, IntSection, 2);
-            Execute("Insert Into " + StrTable + " (NumDossier, NumPaper, Owner) Values ('" + StrDossier + "', '" + StrPaper + "', 'owner" + StrDossier + "')");
+            Execute("Insert Into " + StrTable + " (NumDossier, NumPaper, Owner, MantagheID) Values ('" + StrDossier + "', '" + StrPaper + "', 'owner" + StrDossier + "', '35')");
             tblRootMaster ObjNode = new tblRootMaster { Name = "node" + StrDossier, ParentId = 0 };
             using (ElectronicArchiveEntities ObjEntities = TestDatabase.Context())
             {
                 ObjEntities.AddTotblRootMasters(ObjNode);
                 ObjEntities.SaveChanges();
             }
-            Execute("Insert Into tbl_JoinTree (ID_tblRootMaster, Name_Table, EditTable) Values (" + ObjNode.Id + ", '" + StrTable + "', '')");
+            Execute("Insert Into tbl_JoinTree (ID_tblRootMaster, Name_Table, EditTable) Values (" + ObjNode.Id + ", '" + StrTable + "', 'e')");
 
             frmTreeView ObjForm = new frmTreeView();
             ObjForm.Show();
@@ -261,6 +261,29 @@ namespace ElectronicArchive.Tests
             frmShdSearchFile ObjSearch = Application.OpenForms.OfType<frmShdSearchFile>().Last();
             Assert.Equal(StrPaper, Ctl<RadGridView>(ObjSearch, "rgv").CurrentRow.Cells["NumFile"].Value);
             ObjSearch.Close();
+
+            // The search in a table kept by region: the matching rows of the user's region, of every region for region 10;
+            // a dossier with no files yet opens an empty list; a failure (the table gone) is reported.
+            Execute("Insert Into " + StrTable + " (NumDossier, Owner, MantagheID) Values ('" + Dossier("36") + "', 'owner" + StrDossier + "', '36')");
+            try
+            {
+                cEntitiesConnectionString.MantagheID_ID = "35";
+                ClickNode(tvMaster, ObjTreeNode.Text);
+                Assert.Equal(StrDossier, rgv.Rows.Single().Cells["NumDossier"].Value);
+            }
+            finally
+            {
+                cEntitiesConnectionString.MantagheID_ID = "10";
+            }
+            ClickNode(tvMaster, ObjTreeNode.Text);
+            Assert.Equal(2, rgv.RowCount);
+            rgv.CurrentRow = rgv.Rows[0];
+            Assert.Empty(Modal.Run(() => Call(ObjForm, "rgv_CellDoubleClick", null, null)));
+            ObjSearch = Application.OpenForms.OfType<frmShdSearchFile>().Last();
+            Assert.Equal(0, Ctl<RadGridView>(ObjSearch, "rgv").RowCount);
+            ObjSearch.Close();
+            Execute("Drop Table " + StrTable);
+            Assert.Single(Modal.Run(() => ClickNode(tvMaster, ObjTreeNode.Text)));
             ObjForm.Close();
         }
 

@@ -82,6 +82,8 @@ namespace ElectronicArchive.PL.ShowDocuments
 
         protected void tvMaster_Click(object sender, EventArgs e)
         {
+            if (tvMaster.SelectedNode == null)
+                return;
             this.rgv.DataSource = null;
             this.rgv.DataMember = "";
             if (!boolFirst)
@@ -160,15 +162,15 @@ namespace ElectronicArchive.PL.ShowDocuments
                         conn.Close();
 
                         string SearchText = textBox1.Text.Replace("'", "''");
-                        string Where = " where ";
+                        string Where = " where (";
                         for (int j = 3; j <= dtMapping.Rows.Count - 1; j++)
                         {
                             string ColName = dtMapping.Rows[j]["Name"].ToString();
                             Where = Where + ColName + " like '%" + SearchText + "%' or ";
                         }
-                        Where = Where.Substring(0, Where.Length - 3);
+                        Where = Where + "1=0)";
                         
-                        if (label2.Text == "e")
+                        if (label2.Text == "e" && cEntitiesConnectionString.MantagheID_ID != "10")
                         {
                             this.ObjcEasySQL.FunCommandType("Select * From " + StrTableName + Where + " and  MantagheID = '" + cEntitiesConnectionString.MantagheID_ID + "' order by NumDossier desc", StrTableName, this.rgv);
                         }
@@ -197,12 +199,16 @@ namespace ElectronicArchive.PL.ShowDocuments
                 }
                 string Mablagh = ElectronicArchive.Properties.Settings.Default.Mablagh;
                 Telerik.WinControls.UI.GridViewDecimalColumn decimalColumn1 = (this.rgv.Columns[Mablagh] as Telerik.WinControls.UI.GridViewDecimalColumn);
-                decimalColumn1.ThousandsSeparator = true;
-                decimalColumn1.FormatString = "{0 :n0}";
+                if (decimalColumn1 != null)
+                {
+                    decimalColumn1.ThousandsSeparator = true;
+                    decimalColumn1.FormatString = "{0 :n0}";
+                }
                 this.rgv.BestFitColumns();
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                new frmMessage(ex.Message, "تایید", "خطا", "e").ShowDialog();
             }
 
         }
@@ -237,7 +243,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                 conn.Close();
                 for (int i = 0; i <= dt.Rows.Count - 1; i++)
                 {
-                    string StrTableName = dt.Rows[0]["Name_Table"].ToString();
+                    string StrTableName = dt.Rows[i]["Name_Table"].ToString();
 
                     conn = new SqlConnection();
                     conn.ConnectionString = cEntitiesConnectionString.getConnectionString();
@@ -260,7 +266,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                         string ColName = dtMapping.Rows[j]["Name"].ToString();
                         Where = Where + ColName + " like @Search or ";
                     }
-                    Where = Where.Substring(0, Where.Length - 3);
+                    Where = Where + "1=0";
 
                     SqlConnection conn2 = new SqlConnection();
                     conn2.ConnectionString = cEntitiesConnectionString.getConnectionString();
@@ -281,7 +287,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                     {
                         r.ForeColor = Color.Blue;
                     }
-                    else
+                    else if (i == 0)
                     {
                         r.ForeColor = Color.Black;
                     }
@@ -313,7 +319,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                 conn.Close();
                 for (int i = 0; i <= dt.Rows.Count - 1; i++)
                 {
-                    string StrTableName = dt.Rows[0]["Name_Table"].ToString();
+                    string StrTableName = dt.Rows[i]["Name_Table"].ToString();
 
                     conn = new SqlConnection();
                     conn.ConnectionString = cEntitiesConnectionString.getConnectionString();
@@ -336,7 +342,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                         string ColName = dtMapping.Rows[j]["Name"].ToString();
                         Where = Where + ColName + " like @Search or ";
                     }
-                    Where = Where.Substring(0, Where.Length - 3);
+                    Where = Where + "1=0";
 
                     SqlConnection conn2 = new SqlConnection();
                     conn2.ConnectionString = cEntitiesConnectionString.getConnectionString();
@@ -357,7 +363,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                     {
                         r.ForeColor = Color.Blue;
                     }
-                    else
+                    else if (i == 0)
                     {
                         r.ForeColor = Color.Black;
                     }
