@@ -39,7 +39,7 @@ namespace ElectronicArchive.PL
         #region DataBase
        
        Entity.ElectronicArchiveEntities ObjEntities;
-       BLL.cEasySQL ObjcPublish = new BLL.cEasySQL();
+       BLL.cEasySQL ObjcEasySQL = new BLL.cEasySQL();
         #endregion
 
        #region btnUsrCreateUser         
@@ -1366,12 +1366,12 @@ namespace ElectronicArchive.PL
             // Reapplies the theme saved by the last theme click. A value matching none of the
             // three names leaves the ribbon on its designer theme, Windows7. Each handler called
             // here saves the same name back to the settings.
-            Properties.Settings ThemeName = new Properties.Settings();
-            if (ThemeName.ThemeName == "Windows7")
+            Properties.Settings ObjSettings = new Properties.Settings();
+            if (ObjSettings.ThemeName == "Windows7")
                 this.themeWindows7_Click(sender, e);
-            if (ThemeName.ThemeName == "Office2010Blue")
+            if (ObjSettings.ThemeName == "Office2010Blue")
                 this.theme2010Blue_Click(sender, e);
-            if (ThemeName.ThemeName == "Office2007Silver")
+            if (ObjSettings.ThemeName == "Office2007Silver")
                 this.theme2007Silver_Click(sender, e);
 
         }
@@ -1487,8 +1487,8 @@ namespace ElectronicArchive.PL
         private void btnIndInsertBriefs_Click(object sender, EventArgs e)
         {
             // Opened as a dock document, like the other non-modal views.
-            PL.ShowDocuments.frmTreeViewEdit ObjfrmTreeView = new PL.ShowDocuments.frmTreeViewEdit() { MdiParent = this };
-            ObjfrmTreeView.Show();
+            PL.ShowDocuments.frmTreeViewEdit ObjfrmTreeViewEdit = new PL.ShowDocuments.frmTreeViewEdit() { MdiParent = this };
+            ObjfrmTreeViewEdit.Show();
         }
 
         private void btnAbout_Click(object sender, EventArgs e)
