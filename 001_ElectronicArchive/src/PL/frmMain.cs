@@ -67,7 +67,7 @@ namespace ElectronicArchive.PL
         /// </summary>
         public void VisibleAccess()
         {
-                List<Entity.tblUserRight> ObjUserRights = new List<Entity.tblUserRight>();
+                List<Entity.tblUserRight> ObjUserRights;
             // All rights rows for the user are loaded in one query, and every later check runs in
             // memory on this list. A user with no rows gets an empty list, so all four tabs are
             // collapsed.
@@ -1347,7 +1347,7 @@ namespace ElectronicArchive.PL
             // The path is wrapped in quotes so a startup folder with spaces still parses as one
             // MCI argument. The alias MediaFile is what the play command below refers to. Return
             // codes are ignored, so a missing sound file does not stop the load.
-            mciSendString("open \"" + System.Windows.Forms.Application.StartupPath.ToString() + "\\Start.mp3\" type mpegvideo alias MediaFile", null, 0, IntPtr.Zero);
+            mciSendString("open \"" + System.Windows.Forms.Application.StartupPath + "\\Start.mp3\" type mpegvideo alias MediaFile", null, 0, IntPtr.Zero);
             mciSendString("play MediaFile", null, 0, IntPtr.Zero);
             lblUser.Text = "کاربر : " + PL.frmLogin.UsernameLogin;
           
@@ -1382,9 +1382,8 @@ namespace ElectronicArchive.PL
             // Creating the theme object loads it into Telerik's theme repository, so the ThemeName
             // assigned below can be resolved. Only the ribbon bar is re-themed here.
             Telerik.WinControls.Themes.Windows7Theme ObjWindows7Theme = new Telerik.WinControls.Themes.Windows7Theme();
-            string ThemeName = "Windows7";
             radRibbonBarMain.ApplicationMenuStyle = Telerik.WinControls.UI.ApplicationMenuStyle.ApplicationMenu;
-            this.radRibbonBarMain.ThemeName = ThemeName;
+            this.radRibbonBarMain.ThemeName = "Windows7";
             // The choice is saved to user settings, so frmMain_Load applies it again at the next
             // start.
             Properties.Settings ObjSettingsFrm = new Properties.Settings(); ObjSettingsFrm.ThemeName = "Windows7"; ObjSettingsFrm.Save();
@@ -1393,18 +1392,16 @@ namespace ElectronicArchive.PL
         private void theme2010Blue_Click(object sender, EventArgs e)
         {
             Telerik.WinControls.Themes.Office2010BlueTheme ObjOffice2010BlueTheme = new Telerik.WinControls.Themes.Office2010BlueTheme();
-            string ThemeName = "Office2010Blue";
             radRibbonBarMain.ApplicationMenuStyle = Telerik.WinControls.UI.ApplicationMenuStyle.ApplicationMenu;
-            this.radRibbonBarMain.ThemeName = ThemeName;
+            this.radRibbonBarMain.ThemeName = "Office2010Blue";
             Properties.Settings ObjSettingsFrm = new Properties.Settings(); ObjSettingsFrm.ThemeName = "Office2010Blue"; ObjSettingsFrm.Save();
         }
 
         private void theme2007Silver_Click(object sender, EventArgs e)
         {
             Telerik.WinControls.Themes.Office2007SilverTheme ObjOffice2007SilverTheme = new Telerik.WinControls.Themes.Office2007SilverTheme();
-            string ThemeName = "Office2007Silver";
             radRibbonBarMain.ApplicationMenuStyle = Telerik.WinControls.UI.ApplicationMenuStyle.ApplicationMenu;
-            this.radRibbonBarMain.ThemeName = ThemeName;
+            this.radRibbonBarMain.ThemeName = "Office2007Silver";
             Properties.Settings ObjSettingsFrm = new Properties.Settings(); ObjSettingsFrm.ThemeName = "Office2007Silver"; ObjSettingsFrm.Save();
         }
 
