@@ -22,10 +22,10 @@ namespace ElectronicArchive.PL
     {
         #region Variables & Properties
         //---------------------------------------
-        private GridViewRowInfo _drvr;
+        private GridViewRowInfo ObjSelectedRow;
         public GridViewRowInfo SelectedRow
         {
-            get { return _drvr; }
+            get { return ObjSelectedRow; }
         }
 
         #endregion
@@ -86,7 +86,7 @@ namespace ElectronicArchive.PL
             // returns nothing.
             if (e.RowIndex > -1)
             {
-                _drvr = e.Row;
+                ObjSelectedRow = e.Row;
                 DialogResult = DialogResult.OK;
             }
         }
@@ -98,7 +98,7 @@ namespace ElectronicArchive.PL
                 {
                     // With no selected row the indexer throws, and the empty catch makes Enter do
                     // nothing.
-                    _drvr = rgvLov.SelectedRows[0];
+                    ObjSelectedRow = rgvLov.SelectedRows[0];
                     DialogResult = DialogResult.OK;
                 }
                 catch
