@@ -36,7 +36,7 @@ namespace ElectronicArchive.PL
             SqlCommand cmd = new SqlCommand();
             SqlDataAdapter adapter = new SqlDataAdapter();
             DataSet ds = new DataSet();
-            DataTable table = new DataTable();
+            DataTable table;
 
             cn.Open();
 
