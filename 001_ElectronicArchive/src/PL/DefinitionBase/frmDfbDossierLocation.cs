@@ -75,21 +75,21 @@ namespace ElectronicArchive.PL.DefinitionBase
         {
             try
             {
-                tblDossierLocation class1 = new tblDossierLocation();
+                tblDossierLocation ObjDossierLocation = new tblDossierLocation();
                 // The page's Name ("Page1" etc.) is stored. It must match the strings Demo filters
                 // on and the keys used with rpwMain.Controls.
-                class1.PageName = rpwMain.SelectedPage.Name;
-                class1.TableName = rgv.CurrentRow.Cells[3].Value.ToString();
-                class1.ColumnName = rgv.CurrentRow.Cells[2].Value.ToString();
-                class1.TableCaption = rgv.CurrentRow.Cells[0].Value.ToString();
-                class1.ColumnCaption = rgv.CurrentRow.Cells[1].Value.ToString();
-                class1.SizeX = ObjSize.Width;
-                class1.SizeY = ObjSize.Height;
+                ObjDossierLocation.PageName = rpwMain.SelectedPage.Name;
+                ObjDossierLocation.TableName = rgv.CurrentRow.Cells[3].Value.ToString();
+                ObjDossierLocation.ColumnName = rgv.CurrentRow.Cells[2].Value.ToString();
+                ObjDossierLocation.TableCaption = rgv.CurrentRow.Cells[0].Value.ToString();
+                ObjDossierLocation.ColumnCaption = rgv.CurrentRow.Cells[1].Value.ToString();
+                ObjDossierLocation.SizeX = ObjSize.Width;
+                ObjDossierLocation.SizeY = ObjSize.Height;
                 int num;
                 if (rpwMain.SelectedPage.Name == "Page1")
                 {
-                    class1.LocationX = btn1.Location.X;
-                    class1.LocationY = btn1.Location.Y;
+                    ObjDossierLocation.LocationX = btn1.Location.X;
+                    ObjDossierLocation.LocationY = btn1.Location.Y;
                     try
                     {
                         // Max of the nullable IdentPage is null when this user has no rows on the
@@ -101,12 +101,12 @@ namespace ElectronicArchive.PL.DefinitionBase
                     {
                         num = 0;
                     }
-                    class1.IdentPage = num;
+                    ObjDossierLocation.IdentPage = num;
                 }
                 if (rpwMain.SelectedPage.Name == "Page2")
                 {
-                    class1.LocationX = btn2.Location.X;
-                    class1.LocationY = btn2.Location.Y;
+                    ObjDossierLocation.LocationX = btn2.Location.X;
+                    ObjDossierLocation.LocationY = btn2.Location.Y;
                     try
                     {
                         num = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
@@ -115,12 +115,12 @@ namespace ElectronicArchive.PL.DefinitionBase
                     {
                         num = 0;
                     }
-                    class1.IdentPage = num;
+                    ObjDossierLocation.IdentPage = num;
                 }
                 if (rpwMain.SelectedPage.Name == "Page3")
                 {
-                    class1.LocationX = btn3.Location.X;
-                    class1.LocationY = btn3.Location.Y;
+                    ObjDossierLocation.LocationX = btn3.Location.X;
+                    ObjDossierLocation.LocationY = btn3.Location.Y;
                     try
                     {
                         num = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
@@ -129,10 +129,10 @@ namespace ElectronicArchive.PL.DefinitionBase
                     {
                         num = 0;
                     }
-                    class1.IdentPage = num;
+                    ObjDossierLocation.IdentPage = num;
                 }
-                class1.Username = frmLogin.UsernameLogin;
-                this.ObjEntity.AddTotblDossierLocations(class1);
+                ObjDossierLocation.Username = frmLogin.UsernameLogin;
+                this.ObjEntity.AddTotblDossierLocations(ObjDossierLocation);
                 this.ObjEntity.SaveChanges();
                 this.Demo();
                 new frmMessage("ثبت شد", "تایید", "تایید").ShowDialog();
@@ -303,10 +303,10 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         private void btnClearThisUser_Click(object sender, EventArgs e)
         {
-            cEasySQL class1 = new cEasySQL();
+            cEasySQL ObjcEasySQL = new cEasySQL();
             // Doubling single quotes keeps the username inside the SQL literal. A null username
             // becomes an empty string.
-            class1.FunCommandType("Delete From dbo.tblDossierLocation Where Username='" + (frmLogin.UsernameLogin ?? "").Replace("'", "''") + "'");
+            ObjcEasySQL.FunCommandType("Delete From dbo.tblDossierLocation Where Username='" + (frmLogin.UsernameLogin ?? "").Replace("'", "''") + "'");
             new frmMessage("پاک شد", "تایید", "هشدار", "W").ShowDialog();
             // Clearing the pages also removes btn1 to btn3, so InitializeLoad recreates them and
             // resets the size boxes to 300 by 30. The removed buttons and text boxes are disposed.
@@ -319,9 +319,9 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         private void btnClearAllUser_Click(object sender, EventArgs e)
         {
-            cEasySQL class1 = new cEasySQL();
+            cEasySQL ObjcEasySQL = new cEasySQL();
             // Removes every user's positions, not only the current user's.
-            class1.FunCommandType("truncate table dbo.tblDossierLocation");
+            ObjcEasySQL.FunCommandType("truncate table dbo.tblDossierLocation");
             new frmMessage("پاک شد", "تایید", "هشدار", "W").ShowDialog();
             foreach (Control ObjControl in new[] { Page1, Page2, Page3 }.SelectMany(k => k.Controls.Cast<Control>()).ToList()) ObjControl.Dispose();
             rpwMain.Controls["Page1"].Controls.Clear();
