@@ -85,7 +85,7 @@ namespace ElectronicArchive.PL.DefinitionBase
                 ObjDossierLocation.ColumnCaption = rgv.CurrentRow.Cells[1].Value.ToString();
                 ObjDossierLocation.SizeX = ObjSize.Width;
                 ObjDossierLocation.SizeY = ObjSize.Height;
-                int num;
+                int IntIdentPage;
                 if (rpwMain.SelectedPage.Name == "Page1")
                 {
                     ObjDossierLocation.LocationX = btn1.Location.X;
@@ -95,13 +95,13 @@ namespace ElectronicArchive.PL.DefinitionBase
                         // Max of the nullable IdentPage is null when this user has no rows on the
                         // page, so .Value throws and the catch sets 0. Example: existing 0, 1, 2
                         // gives 3; none gives 0.
-                        num = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page1").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value+1;
+                        IntIdentPage = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page1").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value+1;
                     }
                     catch (Exception)
                     {
-                        num = 0;
+                        IntIdentPage = 0;
                     }
-                    ObjDossierLocation.IdentPage = num;
+                    ObjDossierLocation.IdentPage = IntIdentPage;
                 }
                 if (rpwMain.SelectedPage.Name == "Page2")
                 {
@@ -109,13 +109,13 @@ namespace ElectronicArchive.PL.DefinitionBase
                     ObjDossierLocation.LocationY = btn2.Location.Y;
                     try
                     {
-                        num = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
+                        IntIdentPage = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
                     }
                     catch (Exception)
                     {
-                        num = 0;
+                        IntIdentPage = 0;
                     }
-                    ObjDossierLocation.IdentPage = num;
+                    ObjDossierLocation.IdentPage = IntIdentPage;
                 }
                 if (rpwMain.SelectedPage.Name == "Page3")
                 {
@@ -123,13 +123,13 @@ namespace ElectronicArchive.PL.DefinitionBase
                     ObjDossierLocation.LocationY = btn3.Location.Y;
                     try
                     {
-                        num = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
+                        IntIdentPage = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
                     }
                     catch (Exception)
                     {
-                        num = 0;
+                        IntIdentPage = 0;
                     }
-                    ObjDossierLocation.IdentPage = num;
+                    ObjDossierLocation.IdentPage = IntIdentPage;
                 }
                 ObjDossierLocation.Username = frmLogin.UsernameLogin;
                 this.ObjEntity.AddTotblDossierLocations(ObjDossierLocation);
@@ -137,9 +137,9 @@ namespace ElectronicArchive.PL.DefinitionBase
                 this.Demo();
                 new frmMessage("ثبت شد", "تایید", "تایید").ShowDialog();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                new frmMessage(exception1.Message, "تایید", "خطا").ShowDialog();
+                new frmMessage(ex.Message, "تایید", "خطا").ShowDialog();
             }
         }
 
