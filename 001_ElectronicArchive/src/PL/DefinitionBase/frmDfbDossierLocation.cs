@@ -145,16 +145,15 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         private void Demo()
         {
-            List<tblDossierLocation> source = new List<tblDossierLocation>();
             // Page1
-            source = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page1").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
+            List<tblDossierLocation> ListPage1 = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page1").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
             // The placeholder is hidden once its position is saved. Saved fields show as
             // borderless multiline text boxes instead.
             btn1.Visible = false;
 
         // Fields are drawn by looking up IdentPage 0 to Count-1, so each user's positions on a
         // page must be numbered without gaps from 0, as the save's max+1 numbering produces.
-        for (int i = 0; i < source.Count; i++)
+        for (int i = 0; i < ListPage1.Count; i++)
         {
             TextBox textBox1 = new TextBox();
             textBox1.BorderStyle = BorderStyle.None;
@@ -163,51 +162,49 @@ namespace ElectronicArchive.PL.DefinitionBase
             // ObjPoint and ObjSize are structs copied into the text box. ObjSize is also what the
             // next save stores, so after drawing it holds the last drawn field's size until a page
             // click or Enter in a size box resets it.
-            ObjPoint.X = source.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
-            ObjPoint.Y = source.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
-            ObjSize.Width = source.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
-            ObjSize.Height = source.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
+            ObjPoint.X = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
+            ObjPoint.Y = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
+            ObjSize.Width = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
+            ObjSize.Height = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
             textBox1.Location = ObjPoint;
             textBox1.Size = ObjSize;
-            textBox1.Text = source.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
+            textBox1.Text = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
         }
             // Page2
-            List<tblDossierLocation> list = new List<tblDossierLocation>();
-            list = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
+            List<tblDossierLocation> ListPage2 = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
             btn2.Visible = false;
 
-        for (int i = 0; i < list.Count; i++)
+        for (int i = 0; i < ListPage2.Count; i++)
         {
             TextBox textBox1 = new TextBox();
             textBox1.BorderStyle = BorderStyle.None;
             textBox1.Multiline = true;
             rpwMain.Controls["Page2"].Controls.Add(textBox1);
-            ObjPoint.X = list.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
-            ObjPoint.Y = list.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
-            ObjSize.Width = list.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
-            ObjSize.Height = list.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
+            ObjPoint.X = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
+            ObjPoint.Y = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
+            ObjSize.Width = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
+            ObjSize.Height = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
             textBox1.Location = ObjPoint;
             textBox1.Size = ObjSize;
-            textBox1.Text = list.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
+            textBox1.Text = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
         }
             // Page3
-            List<tblDossierLocation> list3 = new List<tblDossierLocation>();
-            list3 = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
+            List<tblDossierLocation> ListPage3 = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
             btn3.Visible = false;
 
-        for (int i = 0; i < list3.Count; i++)
+        for (int i = 0; i < ListPage3.Count; i++)
         {
             TextBox textBox1 = new TextBox();
             textBox1.BorderStyle = BorderStyle.None;
             textBox1.Multiline = true;
             rpwMain.Controls["Page3"].Controls.Add(textBox1);
-            ObjPoint.X = list3.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
-            ObjPoint.Y = list3.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
-            ObjSize.Width = list3.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
-            ObjSize.Height = list3.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
+            ObjPoint.X = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
+            ObjPoint.Y = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
+            ObjSize.Width = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
+            ObjSize.Height = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
             textBox1.Location = ObjPoint;
             textBox1.Size = ObjSize;
-            textBox1.Text = list3.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
+            textBox1.Text = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
         }
         }
 
