@@ -475,17 +475,17 @@ namespace ElectronicArchive.PL.DefinitionBase
         private void btnTo_Click(object sender, EventArgs e)
         {
             pictureBox1.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar + "WinPage.Png");
-            int cmd2a = (int)cmbDossier2.SelectedValue;
+            int IntIdDetail = (int)cmbDossier2.SelectedValue;
             // The NameFolder of the chosen target detail becomes the directory name under the
             // dossier folder.
-            string chng = ObjEntity.tblDfDossierDetails.Where(l => l.IdDetail == cmd2a).FirstOrDefault().NameFolder;
+            string StrNameFolder = ObjEntity.tblDfDossierDetails.Where(l => l.IdDetail == IntIdDetail).FirstOrDefault().NameFolder;
             string srcPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + rgv1.CurrentRow.Cells[2].Value.ToString() + "\\" + rgv1.CurrentRow.Cells[3].Value.ToString() + rgv1.CurrentRow.Cells[5].Value.ToString();
-            string toPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + chng + "\\" + rgv1.CurrentRow.Cells[3].Value.ToString() + rgv1.CurrentRow.Cells[5].Value.ToString();
+            string toPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + StrNameFolder + "\\" + rgv1.CurrentRow.Cells[3].Value.ToString() + rgv1.CurrentRow.Cells[5].Value.ToString();
 
             // CreateDirectory does nothing if the folder already exists. File.Move throws if a
             // file with the same name is already there, and in that case the record is not
             // touched.
-            System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + chng);
+            System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + StrNameFolder);
 
             // The file is moved on disk before the record changes. If no record matches the Iden
             // key below, the file has moved while the database still holds its old folder.
@@ -496,7 +496,7 @@ namespace ElectronicArchive.PL.DefinitionBase
             {
                 Files1 = value as tblFile;
                 Files1.NumFolder_tblDf = (int)cmbDossier2.SelectedValue;
-                Files1.NameFolder = chng;
+                Files1.NameFolder = StrNameFolder;
                 ObjEntity.SaveChanges();
                 if (!frmMessage.ChkMessage)
                 {
@@ -515,13 +515,13 @@ namespace ElectronicArchive.PL.DefinitionBase
             pictureBox1.Image = Image.FromFile(System.Windows.Forms.Application.StartupPath + Path.DirectorySeparatorChar + "WinPage.Png");
             // This mirrors btnTo in the other direction: the row selected in rgv2 moves to the
             // folder chosen in cmbDossier1.
-            int cmd2a = (int)cmbDossier1.SelectedValue;
-            string chng = ObjEntity.tblDfDossierDetails.Where(l => l.IdDetail == cmd2a).FirstOrDefault().NameFolder;
+            int IntIdDetail = (int)cmbDossier1.SelectedValue;
+            string StrNameFolder = ObjEntity.tblDfDossierDetails.Where(l => l.IdDetail == IntIdDetail).FirstOrDefault().NameFolder;
 
             string srcPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + rgv2.CurrentRow.Cells[2].Value.ToString() + "\\" + rgv2.CurrentRow.Cells[3].Value.ToString() + rgv2.CurrentRow.Cells[5].Value.ToString();
-            string toPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + chng + "\\" + rgv2.CurrentRow.Cells[3].Value.ToString() + rgv2.CurrentRow.Cells[5].Value.ToString();
+            string toPath = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + StrNameFolder + "\\" + rgv2.CurrentRow.Cells[3].Value.ToString() + rgv2.CurrentRow.Cells[5].Value.ToString();
 
-            System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + chng);
+            System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + StrNameFolder);
 
             System.IO.File.Move(srcPath, toPath);
             tblFile Files1 = new tblFile();
@@ -530,7 +530,7 @@ namespace ElectronicArchive.PL.DefinitionBase
             {
                 Files1 = value as tblFile;
                 Files1.NumFolder_tblDf = (int)cmbDossier1.SelectedValue;
-                Files1.NameFolder = chng;
+                Files1.NameFolder = StrNameFolder;
                 ObjEntity.SaveChanges();
                 if (!frmMessage.ChkMessage)
                 {
