@@ -433,8 +433,8 @@ namespace ElectronicArchive.PL.DefinitionBase
                 string address = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv1.CurrentRow.Cells[1].Value.ToString() + "\\" + rgv1.CurrentRow.Cells[2].Value.ToString() + "\\" + rgv1.CurrentRow.Cells[3].Value.ToString() + rgv1.CurrentRow.Cells[5].Value.ToString();
                 try
                 {
-                    using (FileStream val2 = new FileStream(address, FileMode.Open, FileAccess.Read))
-                        pictureBox1.Image = new Bitmap(Image.FromStream(val2));
+                    using (FileStream ObjFileStream = new FileStream(address, FileMode.Open, FileAccess.Read))
+                        pictureBox1.Image = new Bitmap(Image.FromStream(ObjFileStream));
                 }
                 catch (Exception ex)
                 {
@@ -457,8 +457,8 @@ namespace ElectronicArchive.PL.DefinitionBase
                 string address = cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + rgv2.CurrentRow.Cells[2].Value.ToString() + "\\" + rgv2.CurrentRow.Cells[3].Value.ToString() + rgv2.CurrentRow.Cells[5].Value.ToString();
                 try
                 {
-                    using (FileStream val2 = new FileStream(address, FileMode.Open, FileAccess.Read))
-                        pictureBox1.Image = new Bitmap(Image.FromStream(val2));
+                    using (FileStream ObjFileStream = new FileStream(address, FileMode.Open, FileAccess.Read))
+                        pictureBox1.Image = new Bitmap(Image.FromStream(ObjFileStream));
                 }
                 catch (Exception ex)
                 {
