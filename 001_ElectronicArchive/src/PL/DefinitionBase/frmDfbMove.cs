@@ -490,13 +490,12 @@ namespace ElectronicArchive.PL.DefinitionBase
             // The file is moved on disk before the record changes. If no record matches the Iden
             // key below, the file has moved while the database still holds its old folder.
             System.IO.File.Move(srcPath, toPath);
-            tblFile Files1 = new tblFile();
             object value;
             if (ObjEntity.TryGetObjectByKey(new EntityKey("ElectronicArchiveEntities.tblFiles", "Iden", rgv1.CurrentRow.Cells["Iden"].Value), out value))
             {
-                Files1 = value as tblFile;
-                Files1.NumFolder_tblDf = (int)cmbDossier2.SelectedValue;
-                Files1.NameFolder = StrNameFolder;
+                tblFile ObjFile = value as tblFile;
+                ObjFile.NumFolder_tblDf = (int)cmbDossier2.SelectedValue;
+                ObjFile.NameFolder = StrNameFolder;
                 ObjEntity.SaveChanges();
                 if (!frmMessage.ChkMessage)
                 {
@@ -524,13 +523,12 @@ namespace ElectronicArchive.PL.DefinitionBase
             System.IO.Directory.CreateDirectory(cEntitiesConnectionString.ArchiveFileAddress + "\\" + rgv2.CurrentRow.Cells[1].Value.ToString() + "\\" + StrNameFolder);
 
             System.IO.File.Move(srcPath, toPath);
-            tblFile Files1 = new tblFile();
             object value;
             if (ObjEntity.TryGetObjectByKey(new EntityKey("ElectronicArchiveEntities.tblFiles", "Iden", rgv2.CurrentRow.Cells["Iden"].Value), out value))
             {
-                Files1 = value as tblFile;
-                Files1.NumFolder_tblDf = (int)cmbDossier1.SelectedValue;
-                Files1.NameFolder = StrNameFolder;
+                tblFile ObjFile = value as tblFile;
+                ObjFile.NumFolder_tblDf = (int)cmbDossier1.SelectedValue;
+                ObjFile.NameFolder = StrNameFolder;
                 ObjEntity.SaveChanges();
                 if (!frmMessage.ChkMessage)
                 {
