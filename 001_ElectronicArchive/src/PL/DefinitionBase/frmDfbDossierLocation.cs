@@ -75,86 +75,85 @@ namespace ElectronicArchive.PL.DefinitionBase
         {
             try
             {
-                tblDossierLocation class1 = new tblDossierLocation();
+                tblDossierLocation ObjDossierLocation = new tblDossierLocation();
                 // The page's Name ("Page1" etc.) is stored. It must match the strings Demo filters
                 // on and the keys used with rpwMain.Controls.
-                class1.PageName = rpwMain.SelectedPage.Name;
-                class1.TableName = rgv.CurrentRow.Cells[3].Value.ToString();
-                class1.ColumnName = rgv.CurrentRow.Cells[2].Value.ToString();
-                class1.TableCaption = rgv.CurrentRow.Cells[0].Value.ToString();
-                class1.ColumnCaption = rgv.CurrentRow.Cells[1].Value.ToString();
-                class1.SizeX = ObjSize.Width;
-                class1.SizeY = ObjSize.Height;
-                int num;
+                ObjDossierLocation.PageName = rpwMain.SelectedPage.Name;
+                ObjDossierLocation.TableName = rgv.CurrentRow.Cells[3].Value.ToString();
+                ObjDossierLocation.ColumnName = rgv.CurrentRow.Cells[2].Value.ToString();
+                ObjDossierLocation.TableCaption = rgv.CurrentRow.Cells[0].Value.ToString();
+                ObjDossierLocation.ColumnCaption = rgv.CurrentRow.Cells[1].Value.ToString();
+                ObjDossierLocation.SizeX = ObjSize.Width;
+                ObjDossierLocation.SizeY = ObjSize.Height;
+                int IntIdentPage;
                 if (rpwMain.SelectedPage.Name == "Page1")
                 {
-                    class1.LocationX = btn1.Location.X;
-                    class1.LocationY = btn1.Location.Y;
+                    ObjDossierLocation.LocationX = btn1.Location.X;
+                    ObjDossierLocation.LocationY = btn1.Location.Y;
                     try
                     {
                         // Max of the nullable IdentPage is null when this user has no rows on the
                         // page, so .Value throws and the catch sets 0. Example: existing 0, 1, 2
                         // gives 3; none gives 0.
-                        num = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page1").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value+1;
+                        IntIdentPage = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page1").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value+1;
                     }
                     catch (Exception)
                     {
-                        num = 0;
+                        IntIdentPage = 0;
                     }
-                    class1.IdentPage = num;
+                    ObjDossierLocation.IdentPage = IntIdentPage;
                 }
                 if (rpwMain.SelectedPage.Name == "Page2")
                 {
-                    class1.LocationX = btn2.Location.X;
-                    class1.LocationY = btn2.Location.Y;
+                    ObjDossierLocation.LocationX = btn2.Location.X;
+                    ObjDossierLocation.LocationY = btn2.Location.Y;
                     try
                     {
-                        num = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
+                        IntIdentPage = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
                     }
                     catch (Exception)
                     {
-                        num = 0;
+                        IntIdentPage = 0;
                     }
-                    class1.IdentPage = num;
+                    ObjDossierLocation.IdentPage = IntIdentPage;
                 }
                 if (rpwMain.SelectedPage.Name == "Page3")
                 {
-                    class1.LocationX = btn3.Location.X;
-                    class1.LocationY = btn3.Location.Y;
+                    ObjDossierLocation.LocationX = btn3.Location.X;
+                    ObjDossierLocation.LocationY = btn3.Location.Y;
                     try
                     {
-                        num = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
+                        IntIdentPage = ObjEntity.tblDossierLocations.Where(a => a.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).Max(o => o.IdentPage).Value + 1;
                     }
                     catch (Exception)
                     {
-                        num = 0;
+                        IntIdentPage = 0;
                     }
-                    class1.IdentPage = num;
+                    ObjDossierLocation.IdentPage = IntIdentPage;
                 }
-                class1.Username = frmLogin.UsernameLogin;
-                this.ObjEntity.AddTotblDossierLocations(class1);
+                ObjDossierLocation.Username = frmLogin.UsernameLogin;
+                this.ObjEntity.AddTotblDossierLocations(ObjDossierLocation);
                 this.ObjEntity.SaveChanges();
                 this.Demo();
                 new frmMessage("ثبت شد", "تایید", "تایید").ShowDialog();
             }
-            catch (Exception exception1)
+            catch (Exception ex)
             {
-                new frmMessage(exception1.Message, "تایید", "خطا").ShowDialog();
+                new frmMessage(ex.Message, "تایید", "خطا").ShowDialog();
             }
         }
 
         private void Demo()
         {
-            List<tblDossierLocation> source = new List<tblDossierLocation>();
             // Page1
-            source = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page1").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
+            List<tblDossierLocation> ListPage1 = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page1").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
             // The placeholder is hidden once its position is saved. Saved fields show as
             // borderless multiline text boxes instead.
             btn1.Visible = false;
 
         // Fields are drawn by looking up IdentPage 0 to Count-1, so each user's positions on a
         // page must be numbered without gaps from 0, as the save's max+1 numbering produces.
-        for (int i = 0; i < source.Count; i++)
+        for (int i = 0; i < ListPage1.Count; i++)
         {
             TextBox textBox1 = new TextBox();
             textBox1.BorderStyle = BorderStyle.None;
@@ -163,51 +162,49 @@ namespace ElectronicArchive.PL.DefinitionBase
             // ObjPoint and ObjSize are structs copied into the text box. ObjSize is also what the
             // next save stores, so after drawing it holds the last drawn field's size until a page
             // click or Enter in a size box resets it.
-            ObjPoint.X = source.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
-            ObjPoint.Y = source.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
-            ObjSize.Width = source.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
-            ObjSize.Height = source.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
+            ObjPoint.X = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
+            ObjPoint.Y = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
+            ObjSize.Width = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
+            ObjSize.Height = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
             textBox1.Location = ObjPoint;
             textBox1.Size = ObjSize;
-            textBox1.Text = source.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
+            textBox1.Text = ListPage1.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
         }
             // Page2
-            List<tblDossierLocation> list = new List<tblDossierLocation>();
-            list = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
+            List<tblDossierLocation> ListPage2 = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page2").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
             btn2.Visible = false;
 
-        for (int i = 0; i < list.Count; i++)
+        for (int i = 0; i < ListPage2.Count; i++)
         {
             TextBox textBox1 = new TextBox();
             textBox1.BorderStyle = BorderStyle.None;
             textBox1.Multiline = true;
             rpwMain.Controls["Page2"].Controls.Add(textBox1);
-            ObjPoint.X = list.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
-            ObjPoint.Y = list.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
-            ObjSize.Width = list.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
-            ObjSize.Height = list.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
+            ObjPoint.X = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
+            ObjPoint.Y = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
+            ObjSize.Width = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
+            ObjSize.Height = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
             textBox1.Location = ObjPoint;
             textBox1.Size = ObjSize;
-            textBox1.Text = list.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
+            textBox1.Text = ListPage2.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
         }
             // Page3
-            List<tblDossierLocation> list3 = new List<tblDossierLocation>();
-            list3 = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
+            List<tblDossierLocation> ListPage3 = ObjEntity.tblDossierLocations.Where(k => k.PageName == "Page3").Where(r => r.Username == frmLogin.UsernameLogin).ToList();
             btn3.Visible = false;
 
-        for (int i = 0; i < list3.Count; i++)
+        for (int i = 0; i < ListPage3.Count; i++)
         {
             TextBox textBox1 = new TextBox();
             textBox1.BorderStyle = BorderStyle.None;
             textBox1.Multiline = true;
             rpwMain.Controls["Page3"].Controls.Add(textBox1);
-            ObjPoint.X = list3.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
-            ObjPoint.Y = list3.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
-            ObjSize.Width = list3.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
-            ObjSize.Height = list3.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
+            ObjPoint.X = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().LocationX.Value;
+            ObjPoint.Y = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().LocationY.Value;
+            ObjSize.Width = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().SizeX.Value;
+            ObjSize.Height = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().SizeY.Value;
             textBox1.Location = ObjPoint;
             textBox1.Size = ObjSize;
-            textBox1.Text = list3.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
+            textBox1.Text = ListPage3.Where(k => k.IdentPage == i).FirstOrDefault().ColumnCaption;
         }
         }
 
@@ -303,10 +300,10 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         private void btnClearThisUser_Click(object sender, EventArgs e)
         {
-            cEasySQL class1 = new cEasySQL();
+            cEasySQL ObjcEasySQL = new cEasySQL();
             // Doubling single quotes keeps the username inside the SQL literal. A null username
             // becomes an empty string.
-            class1.FunCommandType("Delete From dbo.tblDossierLocation Where Username='" + (frmLogin.UsernameLogin ?? "").Replace("'", "''") + "'");
+            ObjcEasySQL.FunCommandType("Delete From dbo.tblDossierLocation Where Username='" + (frmLogin.UsernameLogin ?? "").Replace("'", "''") + "'");
             new frmMessage("پاک شد", "تایید", "هشدار", "W").ShowDialog();
             // Clearing the pages also removes btn1 to btn3, so InitializeLoad recreates them and
             // resets the size boxes to 300 by 30. The removed buttons and text boxes are disposed.
@@ -319,9 +316,9 @@ namespace ElectronicArchive.PL.DefinitionBase
 
         private void btnClearAllUser_Click(object sender, EventArgs e)
         {
-            cEasySQL class1 = new cEasySQL();
+            cEasySQL ObjcEasySQL = new cEasySQL();
             // Removes every user's positions, not only the current user's.
-            class1.FunCommandType("truncate table dbo.tblDossierLocation");
+            ObjcEasySQL.FunCommandType("truncate table dbo.tblDossierLocation");
             new frmMessage("پاک شد", "تایید", "هشدار", "W").ShowDialog();
             foreach (Control ObjControl in new[] { Page1, Page2, Page3 }.SelectMany(k => k.Controls.Cast<Control>()).ToList()) ObjControl.Dispose();
             rpwMain.Controls["Page1"].Controls.Clear();
