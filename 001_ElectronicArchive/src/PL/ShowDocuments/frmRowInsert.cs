@@ -43,9 +43,8 @@ namespace ElectronicArchive.PL.ShowDocuments
             {
                 ObjEntity = new ElectronicArchiveEntities(cEntitiesConnectionString.ModelConnString().ConnectionString);
 
-                List<tblDossierMapping> Lstobj = new List<tblDossierMapping>();
                 string StrTableName = e.Row.Cells["Name_Col"].Value.ToString();
-                Lstobj = ObjEntity.tblDossierMappings.Where(k => k.Name == StrTableName).ToList();
+                List<tblDossierMapping> Lstobj = ObjEntity.tblDossierMappings.Where(k => k.Name == StrTableName).ToList();
                 ObjEntity.Dispose();
                 if (Lstobj.ElementAt(0).ReadField == "r")
                 {
@@ -65,13 +64,13 @@ namespace ElectronicArchive.PL.ShowDocuments
 
                 if (Lstobj.ElementAt(0).TypeField == "c")
                 {
-                    frmSelectComboinsert frm = new frmSelectComboinsert();
+                    frmSelectComboinsert ObjSelectCombo = new frmSelectComboinsert();
 
                     frmSelectComboinsert.ComboName = StrTableName;
                     frmSelectComboinsert.Combotext = Convert.ToString(e.Row.Cells["Value_Col"].Value);
                     frmSelectComboinsert.ComboResult = Convert.ToString(e.Row.Cells["Value_Col"].Value);
-                    frm.ShowDialog();
-                    if (frm.DialogResult == DialogResult.OK)
+                    ObjSelectCombo.ShowDialog();
+                    if (ObjSelectCombo.DialogResult == DialogResult.OK)
                     {
                         e.Row.Cells["Value_Col"].Value = frmSelectComboinsert.ComboResult;
                     }
@@ -79,12 +78,12 @@ namespace ElectronicArchive.PL.ShowDocuments
 
                 if (Lstobj.ElementAt(0).TypeField == "cal")
                 {
-                    SelectCalender frm = new SelectCalender();
+                    SelectCalender ObjSelectCalender = new SelectCalender();
                     DateTime dt = DateTime.Now;
                     SelectCalender.Combotext = pc.GetYear(dt).ToString("0000/") + pc.GetMonth(dt).ToString("00/") + pc.GetDayOfMonth(dt).ToString("00") ;
                     SelectCalender.ComboResult = Convert.ToDouble(pc.GetYear(dt).ToString("0000") + pc.GetMonth(dt).ToString("00") + pc.GetDayOfMonth(dt).ToString("00"));
-                    frm.ShowDialog();
-                    if (frm.DialogResult == DialogResult.OK)
+                    ObjSelectCalender.ShowDialog();
+                    if (ObjSelectCalender.DialogResult == DialogResult.OK)
                     {
                         e.Row.Cells["Value_Col"].Value = SelectCalender.ComboResult;
                     }
