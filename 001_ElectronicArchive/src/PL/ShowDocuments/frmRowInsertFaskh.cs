@@ -77,11 +77,9 @@ namespace ElectronicArchive.PL.ShowDocuments
             if (e.Row is GridViewDataRowInfo)
             {
                 ObjEntity = new ElectronicArchiveEntities(cEntitiesConnectionString.ModelConnString().ConnectionString);
-                List<tblDossierMapping> myGetfield = new List<tblDossierMapping>();
                 string StrTableName = e.Row.Cells["Name_Col"].Value.ToString();
-                myGetfield = ObjEntity.tblDossierMappings.Where(k => k.Name == StrTableName).ToList();
+                List<tblDossierMapping> myGetfield = ObjEntity.tblDossierMappings.Where(k => k.Name == StrTableName).ToList();
                 ObjEntity.Dispose();
-                tblDossierMapping EntityTableMapping = new tblDossierMapping();
                 // ElementAt(0) throws when Name_Col has no tblDossierMapping row. Fields marked
                 // "r" are never editable.
                 if (myGetfield.ElementAt(0).ReadField == "r")
@@ -113,11 +111,11 @@ namespace ElectronicArchive.PL.ShowDocuments
                 if (myGetfield.ElementAt(0).TypeField == "cal")
                 {
                     SelectCalender vSelectCalender = new SelectCalender();
-                    DateTime Name = DateTime.Now;
+                    DateTime dt = DateTime.Now;
                     // This is today's Persian date as yyyyMMdd, so month 3 and day 9 pad to "03"
                     // and "09". The cell's current value is not used as the start date.
-                    SelectCalender.Combotext = pc.GetYear(Name).ToString("0000") + pc.GetMonth(Name).ToString("00") + pc.GetDayOfMonth(Name).ToString("00");
-                    SelectCalender.ComboResult = Convert.ToDouble(pc.GetYear(Name).ToString("0000") + pc.GetMonth(Name).ToString("00") + pc.GetDayOfMonth(Name).ToString("00"));
+                    SelectCalender.Combotext = pc.GetYear(dt).ToString("0000") + pc.GetMonth(dt).ToString("00") + pc.GetDayOfMonth(dt).ToString("00");
+                    SelectCalender.ComboResult = Convert.ToDouble(pc.GetYear(dt).ToString("0000") + pc.GetMonth(dt).ToString("00") + pc.GetDayOfMonth(dt).ToString("00"));
                     vSelectCalender.ShowDialog();
                     if (vSelectCalender.DialogResult == DialogResult.OK)
                     {
