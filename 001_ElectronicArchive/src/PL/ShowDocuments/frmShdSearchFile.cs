@@ -92,8 +92,7 @@ namespace ElectronicArchive.PL.ShowDocuments
 
                 try
                 {
-                    List<tblDossierLocation> ObJtblDossierLocations = new List<tblDossierLocation>();
-                    ObJtblDossierLocations = ObjEntity.tblDossierLocations.Where(r => r.PageName == "Page1").ToList();
+                    List<tblDossierLocation> ObJtblDossierLocations = ObjEntity.tblDossierLocations.Where(r => r.PageName == "Page1").ToList();
                     panel1.Controls["rpwMain"].Controls["Page1"].Controls.Clear();
 
                     //ايجاد تغييرات محل نمايش ستون
@@ -123,8 +122,7 @@ namespace ElectronicArchive.PL.ShowDocuments
 
                 try
                 {
-                    List<tblDossierLocation> ObJtblDossierLocations = new List<tblDossierLocation>();
-                    ObJtblDossierLocations = ObjEntity.tblDossierLocations.Where(r => r.PageName == "Page2" && r.Username == frmLogin.UsernameLogin).ToList();
+                    List<tblDossierLocation> ObJtblDossierLocations = ObjEntity.tblDossierLocations.Where(r => r.PageName == "Page2" && r.Username == frmLogin.UsernameLogin).ToList();
                     panel1.Controls["rpwMain"].Controls["Page2"].Controls.Clear();
 
                     //ايجاد تغييرات محل نمايش ستون
@@ -153,8 +151,7 @@ namespace ElectronicArchive.PL.ShowDocuments
 
                 try
                 {
-                    List<tblDossierLocation> ObJtblDossierLocations = new List<tblDossierLocation>();
-                    ObJtblDossierLocations = ObjEntity.tblDossierLocations.Where(r => r.PageName == "Page3" && r.Username == frmLogin.UsernameLogin).ToList();
+                    List<tblDossierLocation> ObJtblDossierLocations = ObjEntity.tblDossierLocations.Where(r => r.PageName == "Page3" && r.Username == frmLogin.UsernameLogin).ToList();
                     panel1.Controls["rpwMain"].Controls["Page3"].Controls.Clear();
 
                     //ايجاد تغييرات محل نمايش ستون
@@ -300,7 +297,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                         rgv.Rows[0].IsCurrent = true;
                     for (int i = 0; i < rgv.RowCount; i++)
                     {
-                        if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmTreeView.PaperNum.ToString())
+                        if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmTreeView.PaperNum)
                         {
                             rgv.Rows[i].IsCurrent = true;
                         }
@@ -321,7 +318,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                         rgv.Rows[0].IsCurrent = true;
                     for (int i = 0; i < rgv.RowCount; i++)
                     {
-                        if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmTreeViewEdit.PaperNum.ToString())
+                        if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmTreeViewEdit.PaperNum)
                         {
                             rgv.Rows[i].IsCurrent = true;
                         }
@@ -342,7 +339,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                         rgv.Rows[0].IsCurrent = true;
                     for (int i = 0; i < rgv.RowCount; i++)
                     {
-                        if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmShdSearchDetail.PaperNum.ToString())
+                        if (rgv.Rows[i].Cells["NumFile"].Value.ToString() == frmShdSearchDetail.PaperNum)
                         {
                             rgv.Rows[i].IsCurrent = true;
                         }
@@ -351,8 +348,7 @@ namespace ElectronicArchive.PL.ShowDocuments
                     #region نمایش عکس و فعال سازی دکمه تمام صفحه
                     try
                     {
-                        List<tblAccessPart> Listtbl = new List<tblAccessPart>();
-                        Listtbl = ObjEntity.tblAccessParts.Where(k => k.Username == frmLogin.UsernameLogin).ToList();
+                        List<tblAccessPart> Listtbl = ObjEntity.tblAccessParts.Where(k => k.Username == frmLogin.UsernameLogin).ToList();
                         int NumFolderSelected = Convert.ToInt32(rgv.CurrentRow.Cells["NumFolder_tblDf"].Value);
                         if (Listtbl.Where(d => d.AccessPart == NumFolderSelected).Any())
                         {
@@ -449,9 +445,8 @@ namespace ElectronicArchive.PL.ShowDocuments
 
         private void radButton2_Click(object sender, EventArgs e)
         {
-            string FolderPath = "";
             cFileDialog ObjcFileDialog = new cFileDialog();
-            FolderPath = ObjcFileDialog.FolderBrowserDialogForPath();
+            string FolderPath = ObjcFileDialog.FolderBrowserDialogForPath();
             if (FolderPath != "")
             {
                 for (int i = 0; i < rgv.RowCount; i++)
@@ -462,8 +457,8 @@ namespace ElectronicArchive.PL.ShowDocuments
                         string PathImage = (cEntitiesConnectionString.ArchiveFileAddress + @"\" + rgv.Rows[i].Cells[1].Value.ToString()
                      + @"\" + rgv.Rows[i].Cells[5].Value.ToString() + @"\" + rgv.Rows[i].Cells[2].Value.ToString()
                      + rgv.Rows[i].Cells[3].Value.ToString());
-                        string ss = FolderPath + "\\" + rgv.Rows[i].Cells[2].Value.ToString() + rgv.Rows[i].Cells[3].Value.ToString();
-                        File.Copy(PathImage, ss, true);
+                        string StrCopyPath = FolderPath + "\\" + rgv.Rows[i].Cells[2].Value.ToString() + rgv.Rows[i].Cells[3].Value.ToString();
+                        File.Copy(PathImage, StrCopyPath, true);
                     }
                 }
             }
