@@ -102,11 +102,10 @@ namespace ElectronicArchive.PL.ShowDocuments
 
             try
             {
-                List<tblDossierLocation> Query = new List<tblDossierLocation>();
-                Query = ObjEntity.tblDossierLocations.Where(r => r.PageName == "Page1").ToList();
+                List<tblDossierLocation> Query = ObjEntity.tblDossierLocations.Where(r => r.PageName == "Page1").ToList();
 
                 TextBox txtRootMasterId = new TextBox();
-                txtRootMasterId.Text = tvMaster.SelectedNode.Name.ToString();
+                txtRootMasterId.Text = tvMaster.SelectedNode.Name;
 
                 SqlConnection conn = new SqlConnection();
                 conn.ConnectionString = cEntitiesConnectionString.getConnectionString();
@@ -179,30 +178,27 @@ namespace ElectronicArchive.PL.ShowDocuments
                             this.ObjcEasySQL.FunCommandType("Select * From " + StrTableName + Where + " order by NumDossier desc", StrTableName, this.rgv);
                         }
                     }
-                    for (int i3 = 0; i3 < rgv.Rows.Count; i3++)
+                    for (int IntRow = 0; IntRow < rgv.Rows.Count; IntRow++)
                     {
-                        this.rgv.Rows[i3].Cells["Priority"].Value = i3 + 1;
+                        this.rgv.Rows[IntRow].Cells["Priority"].Value = IntRow + 1;
                     }
 
-                    List<tblDossierMapping> Query1 = new List<tblDossierMapping>();
-                    Query1 = ObjEntity.tblDossierMappings.Where(k => k.Name_DossierTable == StrTableName).ToList();
-                    tblDossierMapping ObjNew = new tblDossierMapping();
+                    List<tblDossierMapping> ObjMappings = ObjEntity.tblDossierMappings.Where(k => k.Name_DossierTable == StrTableName).ToList();
 
-                    for (int i2 = 1; i2 < Query1.Count + 1; i2++)
+                    for (int IntColumn = 1; IntColumn < ObjMappings.Count + 1; IntColumn++)
                     {
-                        rgv.Columns[i2].HeaderText = Query1.ElementAt(i2 - 1).Caption;
+                        rgv.Columns[IntColumn].HeaderText = ObjMappings.ElementAt(IntColumn - 1).Caption;
                     }
 
                     this.rgv.BestFitColumns();
                     this.rgb.Text = Convert.ToString(rgv.ChildRows.Count) + " : تعداد کل ردیف";
-                    Telerik.WinControls.UI.GridViewSummaryRowItem summaryRowItem = new Telerik.WinControls.UI.GridViewSummaryRowItem();
                 }
                 string Mablagh = ElectronicArchive.Properties.Settings.Default.Mablagh;
-                Telerik.WinControls.UI.GridViewDecimalColumn decimalColumn1 = (this.rgv.Columns[Mablagh] as Telerik.WinControls.UI.GridViewDecimalColumn);
-                if (decimalColumn1 != null)
+                Telerik.WinControls.UI.GridViewDecimalColumn MablaghColumn = (this.rgv.Columns[Mablagh] as Telerik.WinControls.UI.GridViewDecimalColumn);
+                if (MablaghColumn != null)
                 {
-                    decimalColumn1.ThousandsSeparator = true;
-                    decimalColumn1.FormatString = "{0 :n0}";
+                    MablaghColumn.ThousandsSeparator = true;
+                    MablaghColumn.FormatString = "{0 :n0}";
                 }
                 this.rgv.BestFitColumns();
             }
@@ -225,7 +221,7 @@ namespace ElectronicArchive.PL.ShowDocuments
             foreach (Telerik.WinControls.UI.RadTreeNode r in tvMaster.Nodes)
             {
                 TextBox txtRootMasterId = new TextBox();
-                txtRootMasterId.Text = r.Name.ToString();
+                txtRootMasterId.Text = r.Name;
 
                 SqlConnection conn = new SqlConnection();
                 conn.ConnectionString = cEntitiesConnectionString.getConnectionString();
@@ -295,13 +291,13 @@ namespace ElectronicArchive.PL.ShowDocuments
                 GetNode(r.Name, r);
             }
         }
-        public Telerik.WinControls.UI.RadTreeNode GetNode(string name, Telerik.WinControls.UI.RadTreeNode treeViewPermission)
+        public Telerik.WinControls.UI.RadTreeNode GetNode(string name, Telerik.WinControls.UI.RadTreeNode ParentNode)
         {
             Telerik.WinControls.UI.RadTreeNode gNode = null;
-            foreach (Telerik.WinControls.UI.RadTreeNode r in treeViewPermission.Nodes)
+            foreach (Telerik.WinControls.UI.RadTreeNode r in ParentNode.Nodes)
             {
                 TextBox txtRootMasterId = new TextBox();
-                txtRootMasterId.Text = r.Name.ToString();
+                txtRootMasterId.Text = r.Name;
 
                 SqlConnection conn = new SqlConnection();
                 conn.ConnectionString = cEntitiesConnectionString.getConnectionString();
