@@ -99,8 +99,7 @@ namespace ElectronicArchive.PL.InsertDocuments
 
                             PicForm fm = new PicForm(hbitmap);
                             fm.MdiParent = this;
-                            Int32 z = i + 1;
-                            fm.Text = String.Format("ScanPass{0}_Pic{1}", picnumber, z);
+                            fm.Text = String.Format("ScanPass{0}_Pic{1}", picnumber, i + 1);
                             fm.Show();
                         }
                         break;
