@@ -12,8 +12,7 @@ namespace ElectronicArchive.BLL
         /// </summary>
         public static string SystemSolarDateAndTime()
         {
-            string s1=string.Format("{0} {1}", GetSystemSolarDate(),systemDayOfWeek());
-            return s1;
+            return string.Format("{0} {1}", GetSystemSolarDate(),systemDayOfWeek());
         }
         public static string GetSystemSolarDate()
         {
@@ -28,48 +27,47 @@ namespace ElectronicArchive.BLL
         /// </summary>
         public static string systemDayOfWeek()
         {
-            string system = "";
-            DateTime now = DateTime.Now; String qq;
-            qq = now.DayOfWeek.ToString();
+            string StrDayName = "";
+            string StrDayOfWeek = DateTime.Now.DayOfWeek.ToString();
            
-            if (qq == "Saturday")
+            if (StrDayOfWeek == "Saturday")
             {
-                system = "شنبه"; 
+                StrDayName = "شنبه"; 
                 
             }
-            if (qq == "Sunday")
+            if (StrDayOfWeek == "Sunday")
             {
-                system = "یک شنبه";
+                StrDayName = "یک شنبه";
                
             }
-            if (qq == "Monday")
+            if (StrDayOfWeek == "Monday")
             {
-                system = "دوشنبه";
+                StrDayName = "دوشنبه";
                 
             }
-            if (qq == "Tuesday")
+            if (StrDayOfWeek == "Tuesday")
             {
-                system = "سه شنبه";
+                StrDayName = "سه شنبه";
              
             }
-            if (qq == "Wednesday")
+            if (StrDayOfWeek == "Wednesday")
             {
-                system = "چهار شنبه";
+                StrDayName = "چهار شنبه";
 
             }
-            if (qq == "Thursday")
+            if (StrDayOfWeek == "Thursday")
             {
-                system = "پنج شنبه";
+                StrDayName = "پنج شنبه";
                
             }
-            if (qq == "Friday")
+            if (StrDayOfWeek == "Friday")
             {
-                system = "جمعه";
+                StrDayName = "جمعه";
                 
             }
 
 
-            return system;
+            return StrDayName;
 
         }
         /// <summary>
