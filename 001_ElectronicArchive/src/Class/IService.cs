@@ -7,7 +7,7 @@ namespace ElectronicArchive.Class
     /// </summary>
     public interface IService<T>
     {
-        int AddId(T T);
+        int AddId(T Node);
         void UpdateAgeLine(int? Id, int? ParentId, string AgeLine);
         void Delete(string AgeLine);
         string NameAgeLine(int Id);

@@ -16,20 +16,20 @@ namespace ElectronicArchive.Class
         /// Only Name and ParentId are copied, so AgeLine stays null until UpdateAgeLine sets it. Id
         /// is read after SaveChanges, once any store-generated key is written back.
         /// </summary>
-        public int AddId(tblRootMaster T)
+        public int AddId(tblRootMaster Node)
         {
-            tblRootMaster t = new tblRootMaster();
-            t.Name = T.Name;
-            t.ParentId = T.ParentId;
-            db.AddTotblRootMasters(t);
+            tblRootMaster ObjNewNode = new tblRootMaster();
+            ObjNewNode.Name = Node.Name;
+            ObjNewNode.ParentId = Node.ParentId;
+            db.AddTotblRootMasters(ObjNewNode);
             db.SaveChanges();
-            return t.Id;
+            return ObjNewNode.Id;
         }
         /*************************************************/
         public void UpdateAgeLine(int? Id, int? ParentId, string AgeLine)
         {
-            tblRootMaster tr = db.tblRootMasters.Where(p => p.Id == Id).FirstOrDefault();
-            tr.AgeLine = AgeLine;
+            tblRootMaster ObjNode = db.tblRootMasters.Where(p => p.Id == Id).FirstOrDefault();
+            ObjNode.AgeLine = AgeLine;
             db.SaveChanges();
         }
 
@@ -37,19 +37,19 @@ namespace ElectronicArchive.Class
         public void Delete(string AgeLine)
         {
             //حذف حجم پوشه از تمام گره های مرتبط با آن
-            var GetLastId = db.tblRootMasters.Where(p => p.AgeLine == AgeLine || p.AgeLine.StartsWith(AgeLine + "/")).OrderByDescending(p => p.Id).FirstOrDefault().AgeLine;
+            var StrLastAgeLine = db.tblRootMasters.Where(p => p.AgeLine == AgeLine || p.AgeLine.StartsWith(AgeLine + "/")).OrderByDescending(p => p.Id).FirstOrDefault().AgeLine;
             // The row used is the highest Id on the path itself or below it. For "3/7/12", the
             // root volume of dossier 3 is subtracted from the child dossiers with DossierRoot 7
             // and 12. For "3/7", it is subtracted from DossierRoot 7 only. A single Id changes
             // nothing.
-            string[] gl = GetLastId.Split('/');
+            string[] StrIds = StrLastAgeLine.Split('/');
             // An empty segment, as from a leading or trailing '/', makes int.Parse throw
             // FormatException.
-            int[] c = gl.Select(p => int.Parse(p)).ToArray();
-            if(c.Length>2) //شماره پوشه های دارای بیشتر از دو گره
-                db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot="+c[0]+" And ParentDossierID IS NULL) Where DossierRoot IN ("+string.Join(",", c.Skip(1))+") AND ParentDossierID IS NOT NULL");
-            else if(c.Length==2) //شماره پوشه های دارای گره اصلی و فرعی
-                db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot=" + c[0] + " And ParentDossierID IS NULL) Where DossierRoot =" + c[1]);
+            int[] IntIds = StrIds.Select(p => int.Parse(p)).ToArray();
+            if(IntIds.Length>2) //شماره پوشه های دارای بیشتر از دو گره
+                db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot="+IntIds[0]+" And ParentDossierID IS NULL) Where DossierRoot IN ("+string.Join(",", IntIds.Skip(1))+") AND ParentDossierID IS NOT NULL");
+            else if(IntIds.Length==2) //شماره پوشه های دارای گره اصلی و فرعی
+                db.ExecuteStoreCommand("Update dbo.tblDossier SET FilesVolume-=(Select FilesVolume From dbo.tblDossier Where DossierRoot=" + IntIds[0] + " And ParentDossierID IS NULL) Where DossierRoot =" + IntIds[1]);
             db.SaveChanges();
         }
 
@@ -61,10 +61,10 @@ namespace ElectronicArchive.Class
             // when no Id matches.
             // The Ids are converted here: the store query cannot convert strings.
             int[] IntArray = AgeLine.Split('/').Select(p => Convert.ToInt32(p)).ToArray();
-            var query = from iVar in db.tblRootMasters
-                        from ii in IntArray
-                        where iVar.Id == ii
-                        select iVar;
+            var query = from ObjNode in db.tblRootMasters
+                        from IntId in IntArray
+                        where ObjNode.Id == IntId
+                        select ObjNode;
             string Name = "";
             foreach (var item in query)
                 Name += "/" + item.Name;
@@ -79,8 +79,7 @@ namespace ElectronicArchive.Class
         public IQueryable<tblRootMaster> BindTreeRoot(int IdPerson)
         {
             // Rows with a null ParentId are never returned, because roots are stored with 0.
-            var TreeRoot = db.tblRootMasters.Where(trm => trm.ParentId == 0);
-            return TreeRoot;
+            return db.tblRootMasters.Where(trm => trm.ParentId == 0);
         }
 
         /*************************************************/
@@ -91,8 +90,7 @@ namespace ElectronicArchive.Class
         /// <returns></returns>
         public IQueryable<tblRootMaster> BindMyChild(int ParentId, int IdPerson)
         {
-            var ChieldRoot = db.tblRootMasters.Where(trm => trm.ParentId == ParentId);
-            return ChieldRoot;
+            return db.tblRootMasters.Where(trm => trm.ParentId == ParentId);
         }
 
         /*************************************************/
