@@ -317,18 +317,18 @@ namespace ElectronicArchive.BLL
         /// </summary>
         public double GetDirectoryAllSize(string foldername)
         {
-            string[] FilesInDirectory = Directory.GetDirectories(foldername);
+            string[] AllFolders = Directory.GetDirectories(foldername);
             string[] AllFiles = Directory.GetFiles(foldername);
             foreach (string file in AllFiles)
             {
                 FileInfo fi = new System.IO.FileInfo(@"" + file);
-                FileAttributes FileAttribute2 = File.GetAttributes(@"" + file);
-                if ((FileAttribute2 & (FileAttributes.Hidden | FileAttributes.System |
+                FileAttributes FileAttribute = File.GetAttributes(@"" + file);
+                if ((FileAttribute & (FileAttributes.Hidden | FileAttributes.System |
                         FileAttributes.Archive | FileAttributes.Normal)) != 0)
 
                     SizeAll=SizeAll+fi.Length;
             }
-            foreach (string Folder in FilesInDirectory)
+            foreach (string Folder in AllFolders)
             {
                 GetDirectoryAllSize(Folder);
             }
@@ -352,10 +352,10 @@ namespace ElectronicArchive.BLL
             // Clamps to the string length, so a short string comes back whole.
             return str.Substring(0, Math.Min(length, str.Length));
         }
-        static string Right(string str1, int length)
+        static string Right(string str, int length)
         {
             // Throws when length is larger than the string.
-            return str1.Substring(str1.Length - length, length);
+            return str.Substring(str.Length - length, length);
             
         }
         static string SqlText(string value)
