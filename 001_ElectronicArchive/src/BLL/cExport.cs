@@ -22,26 +22,24 @@ namespace ElectronicArchive.BLL
 
         public void Export(Control ObjControl,string StrType)
         {
-            string FileExcel = string.Empty;
-            RadGridView objRadGridView = null;
-
-            objRadGridView = FindRadGridView(ObjControl);
+            string StrExportFile = string.Empty;
+            RadGridView objRadGridView = FindRadGridView(ObjControl);
             if (objRadGridView != null)
             {
                 if (StrType == "Excel")
                 {
-                    FileExcel = new cExport().FunExportExcel(objRadGridView, "List");
+                    StrExportFile = new cExport().FunExportExcel(objRadGridView, "List");
                 }
                 if (StrType == "PDF")
                 {
-                    FileExcel = new cExport().RunExportToPDF(objRadGridView);
+                    StrExportFile = new cExport().RunExportToPDF(objRadGridView);
                 }
                 // An empty path means the save dialog was cancelled or the export failed, so no
                 // message is shown and no file is opened.
-                if (FileExcel != string.Empty)
+                if (StrExportFile != string.Empty)
                 {
                     System.Windows.Forms.MessageBox.Show("ایجاد گزارش با موفقیت انجام شد");
-                    System.Diagnostics.Process.Start(FileExcel);
+                    System.Diagnostics.Process.Start(StrExportFile);
                 }
             }
             else
@@ -57,7 +55,7 @@ namespace ElectronicArchive.BLL
             {
                 if (ObjFindControl == null && control is RadGridView)
                 {
-                    ObjFindControl = (RadGridView)control;
+                    ObjFindControl = control;
                     break;
                 }
                 // Descend only while nothing is found. The recursive call's return value is
@@ -152,10 +150,9 @@ namespace ElectronicArchive.BLL
                 PDFExporter.SummariesExportOption = SummariesOption.ExportAll;
                 PDFExporter.ExportVisualSettings = true;
                 PDFExporter.HiddenColumnOption = HiddenOption.DoNotExport;
-                String FileNameExport = saveDialog.FileName;
                 try
                 {
-                    PDFExporter.RunExport(FileNameExport);
+                    PDFExporter.RunExport(saveDialog.FileName);
                 }
                 catch (IOException ex)
                 {
