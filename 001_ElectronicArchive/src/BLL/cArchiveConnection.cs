@@ -23,7 +23,7 @@ string lpszPassword, int dwLogonType, int dwLogonProvider, ref IntPtr phToken);
             get
             {
                 // The archive root is _IpServer followed by the ArchiveFiles folder.
-                return _IpServer + @"ArchiveFiles\";
+                return _IpServer + _ArchiveFolder;
             }
         }
         private const string _ArchiveFolder = @"ArchiveFiles\";
@@ -48,8 +48,7 @@ string lpszPassword, int dwLogonType, int dwLogonProvider, ref IntPtr phToken);
         /// <param name="Password">رمز عبور کاربر ادمین</param>
         public static void CreateIdentity(string User, string Domain, string Password)
         {
-            IntPtr AccessIntPtr = new IntPtr(0);
-            AccessIntPtr = IntPtr.Zero;
+            IntPtr AccessIntPtr = IntPtr.Zero;
 
             // NEW_CREDENTIALS keeps the local identity and uses the given account only for
             // outbound network access. That is what reaching the shared archive folder on the file
@@ -60,8 +59,8 @@ string lpszPassword, int dwLogonType, int dwLogonProvider, ref IntPtr phToken);
             {
                 // This must be read straight after the failed call. It holds the call's error only
                 // because the import sets SetLastError.
-                int ret = Marshal.GetLastWin32Error();
-                throw new Exception("LogonUser failed with error code: " + ret);
+                int IntErrorCode = Marshal.GetLastWin32Error();
+                throw new Exception("LogonUser failed with error code: " + IntErrorCode);
             }
 
             WindowsIdentity newId = new WindowsIdentity(AccessIntPtr);
