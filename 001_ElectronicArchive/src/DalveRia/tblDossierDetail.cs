@@ -40,8 +40,7 @@ namespace DalveRia
         [DataObjectMethod(DataObjectMethodType.Insert, false)]
         public static int InsertRow(string Number, byte ActiveId, bool Islock)
         {
-            int intReturn = 0;
-            int intReturnValue = 0;
+            int intRowsAffected = 0;
             MideRia.Data.DbObject objMyDB = new MideRia.Data.DbObject();
             SqlParameter[] objParam = {
 							new SqlParameter("Number",Number), 
@@ -49,19 +48,16 @@ namespace DalveRia
 							new SqlParameter("Islock",Islock)
 						};
 
-            // The method returns RunProcedure's return value. The out value in intReturn stays
-            // local.
-            intReturnValue = objMyDB.RunProcedure("sp_tblDossierDetail_Insert", objParam, out intReturn);
-
-            return intReturnValue;
+            // The method returns RunProcedure's return value. The out value in intRowsAffected
+            // stays local.
+            return objMyDB.RunProcedure("sp_tblDossierDetail_Insert", objParam, out intRowsAffected);
         }
 
 
         [DataObjectMethod(DataObjectMethodType.Update, false)]
         public static int UpdateRow(int ID, string Number, byte ActiveId, bool Islock)
         {
-            int intReturn = 0;
-            int intReturnValue = 0;
+            int intRowsAffected = 0;
             MideRia.Data.DbObject objMyDB = new MideRia.Data.DbObject();
             SqlParameter[] objParam = {
 							new SqlParameter("ID",ID), 
@@ -72,25 +68,20 @@ namespace DalveRia
 
             // The ID parameter selects the row to update. Number, ActiveId and Islock are always
             // sent, so there is no partial update.
-            intReturnValue = objMyDB.RunProcedure("sp_tblDossierDetail_Update", objParam, out intReturn);
-
-            return intReturnValue;
+            return objMyDB.RunProcedure("sp_tblDossierDetail_Update", objParam, out intRowsAffected);
         }
 
 
         [DataObjectMethod(DataObjectMethodType.Delete, false)]
         public static int DeleteRow(int ID)
         {
-            int intReturn = 0;
-            int intReturnValue = 0;
+            int intRowsAffected = 0;
             MideRia.Data.DbObject objMyDB = new MideRia.Data.DbObject();
             SqlParameter[] objParam = {
 							new SqlParameter("ID",ID)
 						};
 
-            intReturnValue = objMyDB.RunProcedure("sp_tblDossierDetail_DeleteRow", objParam, out intReturn);
-
-            return intReturnValue;
+            return objMyDB.RunProcedure("sp_tblDossierDetail_DeleteRow", objParam, out intRowsAffected);
         }
     }
 }
