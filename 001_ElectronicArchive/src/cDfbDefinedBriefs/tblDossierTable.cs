@@ -35,43 +35,38 @@ namespace cDfbDefinedBriefs
         [DataObjectMethod(DataObjectMethodType.Insert)]
         public static Int32  InsertRow( Int32  Id,  Int32 Num)
         {
-            Int32  intKeyID;
-            Int32  intResult;
+            Int32  intRowsAffected;
             DbObject objDbObject = new DbObject();
             SqlParameter[] arParams = new SqlParameter[2];
             arParams[0] = new SqlParameter("Id",Id);
             arParams[1] = new SqlParameter("Num", Num);
-            // Returns the procedure's integer result; the key written to intKeyID is discarded.
-            intResult = objDbObject.RunProcedure("sp_tblDossierTable_Insert", arParams, out intKeyID);
-            return intResult;
+            // Returns the procedure's integer result; the count written to intRowsAffected is
+            // discarded.
+            return objDbObject.RunProcedure("sp_tblDossierTable_Insert", arParams, out intRowsAffected);
         }
 
         [DataObjectMethod(DataObjectMethodType.Update)]
         public static Int32  UpdateRow(Int32  Id,  Int32 Num)
         {
-            Int32  intKeyID;
-            Int32  intResult;
+            Int32  intRowsAffected;
             DbObject objDbObject = new DbObject();
             SqlParameter[] arParams = new SqlParameter[2];
             arParams[0] = new SqlParameter("Id",Id);
             arParams[1] = new SqlParameter("Num", Num);
-            // Id selects the row and Num is the new value. The out key is ignored, as in
+            // Id selects the row and Num is the new value. The out count is ignored, as in
             // InsertRow.
-            intResult = objDbObject.RunProcedure("sp_tblDossierTable_Update", arParams, out intKeyID);
-            return intResult;
+            return objDbObject.RunProcedure("sp_tblDossierTable_Update", arParams, out intRowsAffected);
         }
 
         [DataObjectMethod(DataObjectMethodType.Delete)]
         public static Int32  DeleteRow(Int32  Id)
         {
-            Int32  intKeyID;
-            Int32  intResult;
+            Int32  intRowsAffected;
             DbObject objDbObject = new DbObject();
             SqlParameter[] arParams = new SqlParameter[1];
             arParams[0] = new SqlParameter("Id", Id);
-            // Returns RunProcedure's result; intKeyID is not used.
-            intResult = objDbObject.RunProcedure("sp_tblDossierTable_DeleteRow", arParams, out intKeyID);
-            return intResult;
+            // Returns RunProcedure's result; intRowsAffected is not used.
+            return objDbObject.RunProcedure("sp_tblDossierTable_DeleteRow", arParams, out intRowsAffected);
         }
     }
 }
