@@ -1,6 +1,6 @@
 // Stands in for Telerik UI for WinForms' grid export to ExcelML: writes the grid's shown rows and
 // columns as an Excel 2003 XML spreadsheet, raising ExcelTableCreated (where a handler adds a custom
-// row) and ExcelCellFormatting (where a handler sets a cell's style). Written from the program's calls.
+// row) and ExcelCellFormatting (where a handler sets a cell's style).
 using System;
 using System.Collections.Generic;
 using System.Drawing;

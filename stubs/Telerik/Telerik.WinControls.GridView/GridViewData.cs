@@ -1,5 +1,5 @@
 // Stands in for Telerik UI for WinForms' grid data model: the master template with its settings,
-// columns, rows, cells, grouping and binding. Written from the program's calls; binds through
+// columns, rows, cells, grouping and binding. It binds through
 // System.ComponentModel (ListBindingHelper, property descriptors), so EF queries and object sets,
 // lists, DataTables and DataSet + DataMember all bind, and written cell values reach the item.
 using System;

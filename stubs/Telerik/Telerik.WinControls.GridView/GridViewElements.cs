@@ -1,6 +1,6 @@
 // Stands in for Telerik UI for WinForms' grid elements, event arguments and grid behavior: the
 // element and argument types that the program's handlers read, and the mouse behavior that drags
-// rows through the grid's RadDragDropService. Written from the program's calls.
+// rows through the grid's RadDragDropService.
 using System;
 using System.ComponentModel;
 using System.Drawing;

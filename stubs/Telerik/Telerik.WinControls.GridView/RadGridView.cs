@@ -1,6 +1,6 @@
 // Stands in for Telerik UI for WinForms' RadGridView: the grid control, shown by a Windows Forms
 // DataGridView in virtual mode over MasterGridViewTemplate's rows (filter row, sorting by a header
-// click, groups, Persian texts through RadGridLocalizationProvider). Written from the program's calls.
+// click, groups, Persian texts through RadGridLocalizationProvider).
 using System;
 using System.Collections.Generic;
 using System.ComponentModel;
