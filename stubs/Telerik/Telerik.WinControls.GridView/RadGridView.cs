@@ -195,7 +195,7 @@ namespace Telerik.WinControls.UI
         static DataGridViewContentAlignment Align(ContentAlignment a, bool rtl)
         {
             if (rtl && (a == ContentAlignment.MiddleLeft)) return DataGridViewContentAlignment.MiddleRight;
-            return (DataGridViewContentAlignment)(int)a;
+            return (DataGridViewContentAlignment)a;
         }
 
         internal static string Localized(string id)
