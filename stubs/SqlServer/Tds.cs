@@ -279,8 +279,7 @@ class TdsSession
                     if (n == 0) return null;
                     int sign = r.ReadByte();
                     var mag = r.ReadBytes(n - 1).Concat(new byte[17 - n]).ToArray();
-                    var d = new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), sign == 0, (byte)scale);
-                    return d;
+                    return new decimal(BitConverter.ToInt32(mag, 0), BitConverter.ToInt32(mag, 4), BitConverter.ToInt32(mag, 8), sign == 0, (byte)scale);
                 }
             case 0x28: case 0x29: case 0x2A: case 0x2B:
                 {
