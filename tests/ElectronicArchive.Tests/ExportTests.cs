@@ -95,7 +95,7 @@ namespace ElectronicArchive.Tests
             return messages;
         }
 
-        static System.Collections.Generic.IEnumerable<T> Find<T>(Control parent) where T : Control
+        static IEnumerable<T> Find<T>(Control parent) where T : Control
         {
             foreach (Control c in parent.Controls)
             {
