@@ -125,12 +125,11 @@ namespace ElectronicArchive.Tests
             Assert.Equal(new[] { "ثبت شد", "ثبت شد", "ثبت شد" }, ObjMessages.Where((m, i) => i != 2));
             using (ElectronicArchiveEntities ObjEntity = TestDatabase.Context())
             {
-                string StrTableName = StrColumn;
-                List<tblDossierMapping> Lstobj = ObjEntity.tblDossierMappings.Where(k => k.Name == StrTableName).ToList();
-                Assert.Equal("c", Lstobj.ElementAt(0).TypeField);
-                Assert.Equal("r", Lstobj.ElementAt(0).ReadField);
-                Assert.Equal(StrTable, Lstobj.ElementAt(0).Name_DossierTable);
-                Assert.Equal(StrColumn, ObjEntity.tblCombs.Single(k => k.Name == StrTableName).ColumnMapping);
+                List<tblDossierMapping> ListMappings = ObjEntity.tblDossierMappings.Where(k => k.Name == StrColumn).ToList();
+                Assert.Equal("c", ListMappings.ElementAt(0).TypeField);
+                Assert.Equal("r", ListMappings.ElementAt(0).ReadField);
+                Assert.Equal(StrTable, ListMappings.ElementAt(0).Name_DossierTable);
+                Assert.Equal(StrColumn, ObjEntity.tblCombs.Single(k => k.Name == StrColumn).ColumnMapping);
             }
             DataTable ObjLookup = Select("Select * from [" + StrColumn + "]");
             Assert.Equal(new[] { "IDCell", "TextCell" }, ObjLookup.Columns.Cast<DataColumn>().Select(c => c.ColumnName));
