@@ -100,7 +100,7 @@ namespace ElectronicArchive
                 this.UpdateRoomStatusInfo(shape);
                 this.UpdateRoomShapeSelection(shape);
             }
-            MessageBox.Show(this.roomInfoTextBlock.Text.ToString());
+            MessageBox.Show(this.roomInfoTextBlock.Text);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace ElectronicArchive
                 // Brush keys are built from the room state. For "Reserved" they are "Reserved",
                 // "ReservedStroke", "ReservedHighlightFill" and "ReservedHighlightStroke". A
                 // missing key leaves the brush null.
-                currentSelectedShape.Fill = Resources[string.Format("{0}", roomState)] as Brush;
+                currentSelectedShape.Fill = Resources[roomState] as Brush;
                 currentSelectedShape.Stroke = Resources[string.Format("{0}Stroke", roomState)] as Brush;
                 currentSelectedShape.StrokeThickness = 1;
             }
@@ -222,9 +222,8 @@ namespace ElectronicArchive
             if (shape != null)
             {
                 string roomState = shape.ExtendedData.GetValue("RoomState").ToString();
-                string fillKey = roomState;
                 string strokeKey = string.Format("{0}Stroke", roomState);
-                shape.Fill = Resources[fillKey] as Brush;
+                shape.Fill = Resources[roomState] as Brush;
                 shape.Stroke = Resources[strokeKey] as Brush;
                 shape.StrokeThickness = 1;
                 string highlightFillKey = string.Format("{0}HighlightFill", roomState);
@@ -393,9 +392,8 @@ namespace ElectronicArchive
                         if (((string)room.ExtendedData.GetValue("RoomState") == condition) && ((string)room.ExtendedData.GetValue("RoomType") == type))
                         {
                             string roomState = room.ExtendedData.GetValue("RoomState").ToString();
-                            string FillKey = roomState;
                             string strokeKey = string.Format("{0}Stroke", roomState);
-                            room.Fill = Resources[FillKey] as Brush;
+                            room.Fill = Resources[roomState] as Brush;
                             room.Stroke = Resources[strokeKey] as Brush;
                         }
                     }
