@@ -9,7 +9,7 @@ namespace ElectronicArchive.PL.ShowDocuments
     {
         public enum FormType{Pimayesh,Kholaseh}
         ElectronicArchive.Entity.ElectronicArchiveEntities ObjEntity;
-        ElectronicArchive.BLL.cEasySQL ObjcPublish = new BLL.cEasySQL();
+        ElectronicArchive.BLL.cEasySQL ObjcEasySQL = new BLL.cEasySQL();
 
         public frm()
         {
@@ -45,7 +45,7 @@ namespace ElectronicArchive.PL.ShowDocuments
             string[] splitStrFLname = frmShdSearchDetailForSearch.FLname.Split(' ');
             // A row matches when any one of the four LIKE terms matches, within the NumDossier
             // condition.
-            ObjcPublish.FunCommandType("Select * From dbo.tblAudit Where (NumDossier is null or LEN(NumDossier) <> 8 ) And (FirstName Like N'%" 
+            ObjcEasySQL.FunCommandType("Select * From dbo.tblAudit Where (NumDossier is null or LEN(NumDossier) <> 8 ) And (FirstName Like N'%" 
                 + SqlText(splitStrFLname[0])+ "%' Or LastName Like N'%"+SqlText(splitStrFLname[1])
                 + "%' Or Address  Like N'%" + SqlText(frmShdSearchDetailForSearch.Address)
                 + "%' Or NoSubscription Like N'%"+SqlText(frmShdSearchDetailForSearch.NoSubscription)+"%')"
